@@ -11,7 +11,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
   /// Every method opens its own data context, so entities returned here are not tracked by any
   /// later call, and updates must re-read the row before changing it.
   /// </summary>
-  public class dtGuia
+  public partial class dtGuia
   {
     #region CFG_CAT_FAR_Producto
     public List<CFG_CAT_FAR_Producto> GetAllProducto()

@@ -3,7 +3,6 @@ using System.Data.Linq.SqlClient;
 using System.Linq;
 
 //RalnoZa
-using SELVILIO.Guia.Farmacoterapeutica.Data.RalnoZaLinq;
 
 
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data.Linq.SqlClient;
 using System.Data;
-using SELVILIO.Guia.Farmacoterapeutica.DAL;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
 {
