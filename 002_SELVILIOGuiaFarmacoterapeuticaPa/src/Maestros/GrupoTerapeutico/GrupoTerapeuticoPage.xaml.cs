@@ -568,8 +568,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico{
 
 
         /// <summary>
-        /// The selected value path is the parent code of each item, not its own code, so picking an
-        /// entry sets that entry's parent as the value. Search columns are added only once, so
+        /// The selected value path is each item's own code, so picking an entry sets it as the
+        /// parent. Search columns are added only once, so
         /// reloading the list does not duplicate them.
         /// </summary>
         public void LoadCombiGrupoTerapeuticoPadre(System.Collections.Generic.List<SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa.CFG_CAT_FAR_GrupoTerapeutico> lista)
@@ -578,11 +578,11 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico{
             this.cmbGrupoTerapeuticoPadre.ItemSourceAll = lista;
             this.cmbGrupoTerapeuticoPadre.ItemSourceActivos = lista;
             this.cmbGrupoTerapeuticoPadre.DisplayMemberPath = "CFG_CAT_FAR_GrupoTerapeutico_Descripcion";
-            this.cmbGrupoTerapeuticoPadre.SelectedValuePath = "CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre";
+            this.cmbGrupoTerapeuticoPadre.SelectedValuePath = "CFG_CAT_FAR_GrupoTerapeutico_Codigo";
             if (this.cmbGrupoTerapeuticoPadre.Campos == null)
             {
                 this.cmbGrupoTerapeuticoPadre.Campos = new System.Collections.Generic.List<SELVILIO.WPFControls.Controls.Basic.Class.CamposBuscador>();
-                this.cmbGrupoTerapeuticoPadre.Campos.Add(new SELVILIO.WPFControls.Controls.Basic.Class.CamposBuscador("CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre", "Código"));
+                this.cmbGrupoTerapeuticoPadre.Campos.Add(new SELVILIO.WPFControls.Controls.Basic.Class.CamposBuscador("CFG_CAT_FAR_GrupoTerapeutico_Codigo", "Código"));
                 this.cmbGrupoTerapeuticoPadre.Campos.Add(new SELVILIO.WPFControls.Controls.Basic.Class.CamposBuscador("CFG_CAT_FAR_GrupoTerapeutico_Descripcion", "Descripción"));
             }
         }

@@ -214,9 +214,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
                     // Cuando el Estado es de MODIFICACIÓN, guardamos los datos de la interacción que han sido cambiados.
                     //
                     case EstadosRegistroES.MODIFICACION:
-                        // Guardar returns false for an update even when it succeeds, so this
-                        // branch keeps the screen in MODIFICACION with the edited data still
-                        // shown.
+                        // After a successful update the view and state are reset here.
                         if (Guardar())
                         {
                             View.Inicio();
@@ -256,14 +254,14 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
 
         //
         // Función que comprueba todos los campos de texto y valida si se puede guardar.
-        //  TRUE -> se ha dado de alta correctamente.
-        //  FALSE -> en cualquier otro caso, incluida la modificación.
+        //  TRUE -> se ha dado de alta o modificado correctamente.
+        //  FALSE -> en cualquier otro caso.
         //
         public bool Guardar()
         {
 
-            // Stays false unless the ALTA insert completes. Every other path returns false,
-            // including a successful update, a failed validation and a duplicate.
+            // Stays false unless the ALTA insert or the MODIFICACION update completes. A failed
+            // validation and a duplicate return false.
             bool guardado = false;
 
             Business.RalnoZa.CFG_CAT_FAR_InteraccionNombre cfg;
@@ -304,6 +302,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
                         if (cfg != null)
                         {
                             dtguia.UpdateInteraccionNombre(cfg);
+                            guardado = true;
                         }
                         else
                         {

@@ -199,7 +199,6 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.UnidadMedida
         public void Busqueda()
         {
             this.Proteger();
-            this.Limpiar();
             this.statusBarItemEstado.Content = "BÚSQUEDA";
             this.DataGridUnidadMedida.IsEnabled = true;
             this.TextBoxDescripcion.Focus();
