@@ -7,11 +7,9 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
-using WpfCCLibrary.DataGrid;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Collections.ObjectModel;
-using Microsoft.Windows.Controls;
 using System.Data.Linq;
 using SELVILIO.WPFControls.Controls.Basic.Class;
 using System.Windows.Shapes;
@@ -52,24 +50,24 @@ namespace SELVILIO.WPFControls.Controls.Basic
             // The grid's own sort is cancelled in dgrid_Sorting and the list is rebuilt by
             // OrderBy<T>, so this handler must stay attached for header clicks to reorder
             // anything.
-            this.dgrid.Sorting += new Microsoft.Windows.Controls.DataGridSortingEventHandler(dgrid_Sorting);
+            this.dgrid.Sorting += new System.Windows.Controls.DataGridSortingEventHandler(dgrid_Sorting);
             this.dgrid.SizeChanged += new SizeChangedEventHandler(dgrid_SizeChanged);
             // Columns start at Auto width, and dgrid_SizeChanged then stretches them in proportion
             // to those widths.
-            this.dgrid.ColumnWidth = new Microsoft.Windows.Controls.DataGridLength(0, Microsoft.Windows.Controls.DataGridLengthUnitType.Auto);
+            this.dgrid.ColumnWidth = new System.Windows.Controls.DataGridLength(0, System.Windows.Controls.DataGridLengthUnitType.Auto);
             
             this.dgrid.Estilo = _Estilo;
             this.dgrid.Estilo_Header = _EstiloHeader;
         }
 
-        public System.Collections.ObjectModel.Collection<Microsoft.Windows.Controls.DataGridColumn> Columns
+        public System.Collections.ObjectModel.Collection<System.Windows.Controls.DataGridColumn> Columns
         {
             get { return this.dgrid.Columns; }
         }
 
         public IEnumerable ItemSource { get { return dgrid.ItemsSource; } set { dgrid.ItemsSource = value; } }
 
-        public Microsoft.Windows.Controls.DataGrid Grid { get { return this.dgrid; } }
+        public System.Windows.Controls.DataGrid Grid { get { return this.dgrid; } }
 
         public bool VerFiltros
         {
@@ -125,7 +123,7 @@ namespace SELVILIO.WPFControls.Controls.Basic
                 {
                     if (campo.IsVisible)
                     {
-                        Microsoft.Windows.Controls.DataGridTextColumn columna = new Microsoft.Windows.Controls.DataGridTextColumn();
+                        System.Windows.Controls.DataGridTextColumn columna = new System.Windows.Controls.DataGridTextColumn();
                         columna.Header = campo.Header;
                         // The binding path is the property name in Campo. The same name is used
                         // later for sorting, exporting and importing.
@@ -182,7 +180,7 @@ namespace SELVILIO.WPFControls.Controls.Basic
 
         #region " METODOS "
 
-        private void dgrid_Sorting(object sender, Microsoft.Windows.Controls.DataGridSortingEventArgs e)
+        private void dgrid_Sorting(object sender, System.Windows.Controls.DataGridSortingEventArgs e)
         {
             // The column's SortDirection is reset to null by Load and is never set here, so
             // normally the else branch runs. Clicking the same column again flips the direction.
@@ -213,13 +211,13 @@ namespace SELVILIO.WPFControls.Controls.Basic
 
         private void dgrid_SizeChanged(object sender, SizeChangedEventArgs e)
         {
-            Microsoft.Windows.Controls.DataGrid dataGrid = (Microsoft.Windows.Controls.DataGrid)sender;
+            System.Windows.Controls.DataGrid dataGrid = (System.Windows.Controls.DataGrid)sender;
             if (dataGrid.RenderSize.Width != 0)
             {
                 double width = 0;
-                foreach (Microsoft.Windows.Controls.DataGridColumn column in dataGrid.Columns)
+                foreach (System.Windows.Controls.DataGridColumn column in dataGrid.Columns)
                 {
-                    Microsoft.Windows.Controls.DataGridColumn columna = column;
+                    System.Windows.Controls.DataGridColumn columna = column;
                     width += columna.ActualWidth;
                 }
                 // 18 pixels are kept aside from the grid width before the spare space is shared
@@ -227,9 +225,9 @@ namespace SELVILIO.WPFControls.Controls.Basic
                 // = 200 spare, so each column grows by 100 to 300.
                 double difw = dataGrid.RenderSize.Width - 18 - width;
 
-                foreach (Microsoft.Windows.Controls.DataGridColumn column in dataGrid.Columns)
+                foreach (System.Windows.Controls.DataGridColumn column in dataGrid.Columns)
                 {
-                    Microsoft.Windows.Controls.DataGridColumn columna = column;
+                    System.Windows.Controls.DataGridColumn columna = column;
                     // Each column gets a share of difw equal to its share of the total width. A
                     // negative difw shrinks the columns in the same proportion.
                     columna.Width = columna.Width.DisplayValue + (difw * ((columna.Width.DisplayValue * 100 / width) / 100));
@@ -651,13 +649,13 @@ namespace SELVILIO.WPFControls.Controls.Basic
                     if (datos)
                     {
                         int contador = 0;
-                        foreach (Microsoft.Windows.Controls.DataGridColumn columna in dgrid.Columns)
+                        foreach (System.Windows.Controls.DataGridColumn columna in dgrid.Columns)
                         {
                             // Cells are matched to grid columns by position, so the file's cell
                             // order must follow the Columns order.
                             string valorCelda = tds[contador].InnerText;
                             System.Windows.Data.Binding binding=null;
-                            if (columna is Microsoft.Windows.Controls.DataGridBoundColumn) binding = (System.Windows.Data.Binding)((Microsoft.Windows.Controls.DataGridBoundColumn)columna).Binding;
+                            if (columna is System.Windows.Controls.DataGridBoundColumn) binding = (System.Windows.Data.Binding)((System.Windows.Controls.DataGridBoundColumn)columna).Binding;
                             if (binding != null)
                             {
                                 if (binding.Path.Path!="")
@@ -756,7 +754,7 @@ namespace SELVILIO.WPFControls.Controls.Basic
             // and Hidden ones do not.
             while (j < Columns.Count)
             {
-                foreach (Microsoft.Windows.Controls.DataGridColumn column in Columns)
+                foreach (System.Windows.Controls.DataGridColumn column in Columns)
                 {
                     if (column.DisplayIndex == contador)
                     {

@@ -2,7 +2,6 @@ using System.IO.IsolatedStorage;
 using System.Windows;
 using System.Windows.Controls;
 using WpfCCLibrary.Shared.Presenter;
-using WpfCCLibrary.Windows;
 using WpfCCLibrary.Shared;
 
 namespace SELVILIO.WPFControls.Pages.Navegador

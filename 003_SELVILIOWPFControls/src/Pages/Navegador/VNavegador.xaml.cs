@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using SELVILIO.WPFControls.Controls.Basic.Class;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using WpfCCLibrary.Shared.Presenter;
 
 

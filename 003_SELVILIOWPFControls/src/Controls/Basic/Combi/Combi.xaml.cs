@@ -7,7 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using SELVILIO.WPFControls.Controls.Basic.Class;
-using SELVILIO.WPFControls.Controls.Basic.Class.Eventos;
+using static SELVILIO.WPFControls.Controls.Basic.Class.Eventos;
 using SELVILIO.WPFControls.Controls.Basic.Windows;
 using System.Reflection;
 using SELVILIO.WPFControls.Controls.Basic.Handlers;
