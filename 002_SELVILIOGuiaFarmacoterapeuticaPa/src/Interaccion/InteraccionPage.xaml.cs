@@ -631,7 +631,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Interaccion
 		/// <summary>
 		/// instancia que contiene los botones de control de la page
 		/// </summary>
-		public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+		public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
 		{
 			get { return __presente.MenuToolBar; }
 			set

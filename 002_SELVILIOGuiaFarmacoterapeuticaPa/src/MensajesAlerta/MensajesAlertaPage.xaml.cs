@@ -5,12 +5,10 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 
-using WpfCCLibrary.Shared.Bindings;
-using WpfCCLibrary.Shared.Commands;
 using WpfCCLibrary.Control;
 using WpfCCLibrary.Shared.Presenter;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.MensajesAlerta
 {

@@ -2156,7 +2156,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Presentacion
             }
         }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

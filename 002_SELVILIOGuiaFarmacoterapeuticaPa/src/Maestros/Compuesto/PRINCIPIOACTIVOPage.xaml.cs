@@ -779,7 +779,7 @@ public bool Modificable
         /// <summary>
         /// Se carga la vista (pantalla).
         /// </summary>
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls;
-using WpfCCLibrary.Message;
-using WpfCCLibrary.Message.MessageFactory;
+using System.Windows.Controls;
 using WpfCCLibrary.Control;
 using WpfCCLibrary.Shared.Presenter;
-using SELVILIO.Guia.Farmacoterapeutica.Business.LogicaNegocio;
-using SELVILIO.Guia.Farmacoterapeutica.DAO;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.FarmaceuticaForma
@@ -523,7 +519,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.FarmaceuticaForma
         /// <summary>
         /// A partir de este método, se cargan los elementos del Ribbon propios de la página que se carga
         /// </summary>
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

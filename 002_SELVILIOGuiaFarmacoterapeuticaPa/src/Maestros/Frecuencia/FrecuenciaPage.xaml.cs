@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using WpfCCLibrary.Control.ControlesDatoWPF;
 using System.Text.RegularExpressions;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 using WpfCCLibrary.Control;
@@ -388,7 +387,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Frecuencia
             set { __presente.MenuName = value; }
         }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get { return __presente.MenuToolBar; }
             set

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 
 using System.Collections.Generic;
 using System;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 
 

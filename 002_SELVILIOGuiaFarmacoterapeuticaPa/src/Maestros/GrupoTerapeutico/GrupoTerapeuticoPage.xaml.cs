@@ -636,7 +636,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico{
             }
         }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

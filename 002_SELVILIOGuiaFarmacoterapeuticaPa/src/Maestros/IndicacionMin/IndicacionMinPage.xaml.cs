@@ -370,7 +370,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
             get { return __presente.MenuName; }
             set { __presente.MenuName = value; }
         }
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get { return __presente.MenuToolBar; }
             set

@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using WpfCCLibrary.Shared.Presenter;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using WpfCCLibrary.Control;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 

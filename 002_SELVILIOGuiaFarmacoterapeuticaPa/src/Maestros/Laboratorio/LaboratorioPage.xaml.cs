@@ -10,8 +10,6 @@ using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 using System.Text.RegularExpressions;
 using WpfCCLibrary.Control;
 using System.Windows.Controls.Primitives;
-using WpfCCLibrary.Search;
-using SELVILIO.CustomController;
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
 {
     /// <summary>
@@ -538,7 +536,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
                 __presente.MenuName = value;
             }
         }
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get { return __presente.MenuToolBar; }
             set

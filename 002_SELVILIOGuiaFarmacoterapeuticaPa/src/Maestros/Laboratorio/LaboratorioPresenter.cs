@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Linq;
 using WpfCCLibrary.Shared.Presenter;
-using WpfCCLibrary.Shared.View;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 using SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio;
 using System.Windows;

@@ -375,7 +375,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PresentacionFarmaceuti
             set { __presente.MenuName = value; }
         }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get { return __presente.MenuToolBar; }
             set

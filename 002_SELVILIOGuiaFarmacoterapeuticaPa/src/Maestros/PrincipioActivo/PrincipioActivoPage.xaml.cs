@@ -445,7 +445,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
             }
         }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

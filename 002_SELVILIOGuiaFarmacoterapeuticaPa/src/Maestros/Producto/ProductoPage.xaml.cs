@@ -10,7 +10,7 @@ using WpfCCLibrary.Control;
 using SELVILIO.WPFControls.Controls.Basic;
 using SELVILIO.WPFControls.Controls.Basic.Combi;
 using SELVILIO.WPFControls.Controls.Basic.Class;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
 {

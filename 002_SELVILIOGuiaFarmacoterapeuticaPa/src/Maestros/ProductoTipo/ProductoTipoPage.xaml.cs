@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

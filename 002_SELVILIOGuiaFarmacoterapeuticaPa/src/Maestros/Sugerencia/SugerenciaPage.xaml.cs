@@ -4,15 +4,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using SELVILIO.Guia.Farmacoterapeutica.Business.Kerberos;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using WpfCCLibrary.Control;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Sugerencia
 {
-    public partial class SugerenciaPage : Page, SugerenciaInterface
+    public partial class SugerenciaPage : Page, SugerenciaInterface, WpfCCLibrary.Shared.Presenter.IMVPPage
     {
         private SugerenciaPresenter __presente = new SugerenciaPresenter();
         

@@ -5,7 +5,6 @@ using System.Linq;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 using WpfCCLibrary.Shared.Presenter;
 using System.Windows;
-using WpfCCLibrary.Common.BOL;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Sugerencia
 {

@@ -428,7 +428,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Temporalidad {
             }
         }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

@@ -584,7 +584,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
         /// <summary>
         /// Indica la actual página del ribbon
         /// </summary>
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get { return _presenter.MenuToolBar; }
             set

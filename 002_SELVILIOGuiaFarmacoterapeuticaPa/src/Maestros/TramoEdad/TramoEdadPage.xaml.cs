@@ -441,7 +441,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoEdad
 
         public string MenuName { get { return _presenter.MenuName; } set { _presenter.MenuName = value; } }
 
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

@@ -5,8 +5,8 @@ using WpfCCLibrary.Shared.Presenter;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 using System.Windows;
 using System.Windows.Input;
-using Microsoft.Windows.Controls.Ribbon;
-using Microsoft.Windows.Controls;
+using System.Windows.Controls.Ribbon;
+using System.Windows.Controls;
 using WpfCCLibrary.Control;
 
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoPeso

@@ -413,7 +413,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.UnidadMedida
         /// Assigning a non-null ribbon tab restarts the page in search state, so the page resets
         /// each time it is attached to a menu.
         /// </summary>
-        public Microsoft.Windows.Controls.Ribbon.RibbonTab MenuToolBar
+        public System.Windows.Controls.Ribbon.RibbonTab MenuToolBar
         {
             get
             {

@@ -6,7 +6,7 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
-using Microsoft.Windows.Controls.Ribbon;
+using System.Windows.Controls.Ribbon;
 using WpfCCLibrary.Shared.Presenter;
 
 
