@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace SELVILIO.Guia.Farmacoterapeutica
+{
+    public partial class App : Application
+    {
+    }
+}
