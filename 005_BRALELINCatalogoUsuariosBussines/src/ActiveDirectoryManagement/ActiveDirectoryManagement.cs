@@ -121,7 +121,7 @@ namespace BRALELIN.Catalogo.Usuarios.Bussines.ActiveDirectoryManagement {
 
         /// <remarks/>
         public ActiveDirectoryManagement() {
-            this.Url = "http://adservice.example:62502/DYC09/ActiveDirectoryManagement.svc/basic";
+            this.Url = global::BRALELIN.Catalogo.Usuarios.Bussines.Properties.Settings.Default.BRALELIN_Catalogo_Usuarios_Bussines_ActiveDirectoryManagement_ActiveDirectoryManagement;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

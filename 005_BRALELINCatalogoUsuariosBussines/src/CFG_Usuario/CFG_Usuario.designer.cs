@@ -151,6 +151,10 @@ namespace BRALELIN.Catalogo.Usuarios.Bussines.CFG_Usuario
         private string _CFG_Usuario_CodigoCorrecto;
         
         private System.Nullable<System.DateTime> _CFG_Usuario_CartaFecha;
+        
+        private string _CFG_Usuario_CFG_UsuarioUnidadAdministrativa;
+        
+        private string _CFG_Usuario_CFG_UsuarioServicioHosix;
 
         public CFG_Usuario()
         {
@@ -404,6 +408,42 @@ namespace BRALELIN.Catalogo.Usuarios.Bussines.CFG_Usuario
                     this.SendPropertyChanging();
                     this._CFG_Usuario_CartaFecha = value;
                     this.SendPropertyChanged("CFG_Usuario_CartaFecha");
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_Usuario_CFG_UsuarioUnidadAdministrativa", DbType="NVarChar(50)")]
+        public string CFG_Usuario_CFG_UsuarioUnidadAdministrativa
+        {
+            get
+            {
+                return this._CFG_Usuario_CFG_UsuarioUnidadAdministrativa;
+            }
+            set
+            {
+                if ((this._CFG_Usuario_CFG_UsuarioUnidadAdministrativa != value))
+                {
+                    this.SendPropertyChanging();
+                    this._CFG_Usuario_CFG_UsuarioUnidadAdministrativa = value;
+                    this.SendPropertyChanged("CFG_Usuario_CFG_UsuarioUnidadAdministrativa");
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_Usuario_CFG_UsuarioServicioHosix", DbType="NVarChar(10)")]
+        public string CFG_Usuario_CFG_UsuarioServicioHosix
+        {
+            get
+            {
+                return this._CFG_Usuario_CFG_UsuarioServicioHosix;
+            }
+            set
+            {
+                if ((this._CFG_Usuario_CFG_UsuarioServicioHosix != value))
+                {
+                    this.SendPropertyChanging();
+                    this._CFG_Usuario_CFG_UsuarioServicioHosix = value;
+                    this.SendPropertyChanged("CFG_Usuario_CFG_UsuarioServicioHosix");
                 }
             }
         }

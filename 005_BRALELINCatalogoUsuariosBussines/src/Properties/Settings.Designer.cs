@@ -14,7 +14,7 @@ namespace BRALELIN.Catalogo.Usuarios.Bussines.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://adservice.example:62502/DYC09/ActiveDirectoryManagement.svc")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://adservice.example:62502/DYC09/ActiveDirectoryManagement.svc/basic")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string BRALELIN_Catalogo_Usuarios_Bussines_ActiveDirectoryManagement_ActiveDirectoryManagement {
