@@ -23,14 +23,16 @@ namespace Usuarios.Tests
         }
 
         // Under Mono a test's settings are not read from its App.config (the settings provider looks for the entry
-        // assembly's config, and the test host has none): copy the applicationSettings section into the settings.
+        // assembly's config, and the test host has none): copy the applicationSettings section into the settings, one
+        // fixture at a time.
         public static void AplicarConfiguracion()
         {
             Type tipo = Type.GetType("BRALELIN.Catalogo.Usuarios.Bussines.Properties.Settings, BRALELIN.Catalogo.Usuarios.Bussines", true);
             ApplicationSettingsBase valores = (ApplicationSettingsBase)tipo.GetProperty("Default").GetValue(null, null);
             ClientSettingsSection seccion = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/" + tipo.FullName);
-            foreach (SettingElement e in seccion.Settings)
-                valores[e.Name] = e.Value.ValueXml.InnerText;
+            lock (valores)
+                foreach (SettingElement e in seccion.Settings)
+                    valores[e.Name] = e.Value.ValueXml.InnerText;
         }
     }
 
