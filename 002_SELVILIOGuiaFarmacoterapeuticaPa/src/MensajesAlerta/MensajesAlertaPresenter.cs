@@ -35,7 +35,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.MensajesAlerta
             Boolean ret = false;
             try
             {
-                if (View.Codigo == null)
+                if (View.Codigo == "")
                 {
                     _Estado = EstadosRegistroES.INICIO;
                     View.Inicio();
@@ -127,7 +127,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.MensajesAlerta
                         MessageBox.Show("Revise las advertencias, el código debe ser numérico", "Error Código", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                         
                     }
-                    else if (View.Codigo != null)
+                    else if (View.Codigo != "")
                     {
                         BusquedaCodigo();
                     }

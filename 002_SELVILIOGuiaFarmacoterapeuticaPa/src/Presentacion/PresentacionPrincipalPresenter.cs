@@ -768,7 +768,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Presentacion
             else presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_Fraccionable = "N";
             presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_FechaModificacion = DateTime.Now;
 
-            if (View.DatosGeneralesPFActivo) presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_FlagBaja = "S";
+            if (!View.DatosGeneralesPFActivo) presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_FlagBaja = "S";
             else presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_FlagBaja = "N";
             if (View.DatosGeneralesProtejeLuz) presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_ProtegeLuz = "S";
             else presentacionMod.CFG_CAT_FAR_PresentacionFarmaceutica_ProtegeLuz = "N";

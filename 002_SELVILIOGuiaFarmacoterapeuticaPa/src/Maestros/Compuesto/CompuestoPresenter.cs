@@ -117,7 +117,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
             List<V_VistaCompuesto> lvComp;
             // Unlike BusquedaCodigo, there is no try/catch here, so a query failure propagates to
             // the caller.
-            if (View.Producto == null)
+            if (View.Producto == -1)
             {
                 _Estado = EstadosRegistroES.INICIO;
                 View.Load(dtguia.GetAllVistaCompuesto());
@@ -146,7 +146,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
         internal void BusquedaPrinActivo()
         {
             List<V_VistaCompuesto> lvComp;
-            if (View.PrincActivo == null)
+            if (View.PrincActivo == "")
             {
                 _Estado = EstadosRegistroES.INICIO;
                 View.Load(dtguia.GetAllVistaCompuesto());
@@ -175,7 +175,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
         internal void BusquedaViaAdministracion()
         {
             List<V_VistaCompuesto> lvComp;
-            if (View.ViaAdministracion == null)
+            if (View.ViaAdministracion == "")
             {
                 _Estado = EstadosRegistroES.INICIO;
                 View.Load(dtguia.GetAllVistaCompuesto());
@@ -224,17 +224,17 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
                                 }
                             }
                             else
-                                if (View.Producto != null)
+                                if (View.Producto != -1)
                                 {
                                     BusquedaProducto();
                                 }
                                 else
-                                    if (View.PrincActivo != null)
+                                    if (View.PrincActivo != "")
                                     {
                                         BusquedaPrinActivo();
                                     }
                                     else
-                                        if (View.ViaAdministracion != null)
+                                        if (View.ViaAdministracion != "")
                                         {
                                             BusquedaViaAdministracion();
                                         }

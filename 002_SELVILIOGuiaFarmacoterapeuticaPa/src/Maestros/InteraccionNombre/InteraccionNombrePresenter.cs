@@ -68,7 +68,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
                 //
                 // comprobamos que el identificador de la interacción no esté vacío
                 //
-                if (View.Identificador == null)
+                if (View.Identificador == "")
                 {
                     _Estado = EstadosRegistroES.INICIO;
                     View.Inicio();
@@ -180,9 +180,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
                             System.Windows.MessageBox.Show("Revise las advertencias, el código debe ser numérico", "Error Código", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
                             return;
                         }
-                        // A non-null identifier takes precedence over the description, so when
+                        // A non-empty identifier takes precedence over the description, so when
                         // both are filled only the identifier search runs.
-                        if (View.Identificador != null)
+                        if (View.Identificador != "")
                         {
                             if (!BusquedaCodigo())
                             {

@@ -74,7 +74,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
             {
                 CFG_CAT_FAR_PrincipioActivoMinisterio resultado;
                 List<CFG_CAT_FAR_PrincipioActivoMinisterio> listresultado;
-                if (View.Codigo != null)
+                if (View.Codigo != "")
                 {
                     resultado = dtguia.GetPrincipioActivoMinisterioByCodigo(View.Codigo);
                     if (resultado != null)
@@ -155,7 +155,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
 
                         // A code takes precedence over the description. The description search
                         // runs only when no code was entered.
-                        if (View.Codigo != null)
+                        if (View.Codigo != "")
                         {
                             if (BusquedaCodigo() == false)
                             {
@@ -289,8 +289,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
                                         obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaAlta = DateTime.Now;
                                         obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaModificacion = DateTime.Now;
                                         obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_Modificable = true;
-                                        obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioAlta = "Usuario";
-                                        obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioModificacion = "Usuario";
+                                        obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioAlta = Usuario;
+                                        obj2.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioModificacion = Usuario;
                                         dtguia.InsertInteraccionPrincipioActivo(obj2);
                                     }
                                 }
@@ -448,8 +448,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
                 obj.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaAlta = DateTime.Now;
                 obj.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaModificacion = DateTime.Now;
                 obj.CFG_CAT_FAR_InteraccionPrincipioActivo_Modificable = true;
-                obj.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioAlta = "Usuario";
-                obj.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioModificacion = "usuario";
+                obj.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioAlta = Usuario;
+                obj.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioModificacion = Usuario;
 
 
                 // The insert happens straight away, unlike AddInteraccionNuevoPrincipio. This path

@@ -653,9 +653,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
             if (wpfTextBoxSubgrupo.Text != "")
             {
                 int? codigo = __presente.GetCodigoNacional();
-                // A null code gives an empty string here, and cmbMedicamento is then set to ""
-                // rather than null.
-                if (codigo != -1 || codigo != null)
+                // -1 means the hospital has no medicine for that family, group and subgroup.
+                if (codigo != -1 && codigo != null)
                 {
                     cmbMedicamento.SelectedValue = codigo.ToString();
                 }
