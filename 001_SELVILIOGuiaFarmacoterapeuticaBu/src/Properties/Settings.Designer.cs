@@ -23,5 +23,16 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.Properties {
                 return ((string)(this["Guia_FarmacoterapeuticaConnectionString2"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=sqlserver1.example\\INSTANCE1;Initial Catalog=\"Guia Farmacoterapeutica\";Persist Security Info=" +
+            "True;User ID=<user>;Password=<password>")]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string Guia_FarmacoterapeuticaConnectionString {
+            get {
+                return ((string)(this["Guia_FarmacoterapeuticaConnectionString"]));
+            }
+        }
     }
 }
