@@ -231,14 +231,15 @@ CREATE TABLE CFG_CAT_FAR_PosologiaLimite (
 );
 
 CREATE TABLE CFG_CAT_FAR_PosologiaTipo (
-    CFG_CAT_FAR_PosologiaTipo_Codigo VarChar(50),
+    CFG_CAT_FAR_PosologiaTipo_Codigo VarChar(50) NOT NULL,
     CFG_CAT_FAR_PosologiaTipo_Descripcion VarChar(50),
     CFG_CAT_FAR_PosologiaTipo_UsuarioAlta VarChar(50) NOT NULL,
     CFG_CAT_FAR_PosologiaTipo_FechaAlta DateTime NOT NULL,
     CFG_CAT_FAR_PosologiaTipo_UsuarioModificacion VarChar(50) NOT NULL,
     CFG_CAT_FAR_PosologiaTipo_FechaModificacion DateTime NOT NULL,
     CFG_CAT_FAR_PosologiaTipo_Activo Bit NOT NULL,
-    CFG_CAT_FAR_PosologiaTipo_Modificable Bit NOT NULL
+    CFG_CAT_FAR_PosologiaTipo_Modificable Bit NOT NULL,
+    PRIMARY KEY (CFG_CAT_FAR_PosologiaTipo_Codigo)
 );
 
 CREATE TABLE CFG_CAT_FAR_PosologiaUsual (
@@ -449,14 +450,15 @@ CREATE TABLE CFG_CAT_FAR_AportacionTipo (
 );
 
 CREATE TABLE CFG_CAT_FAR_CadenciaTipo (
-    CFG_CAT_FAR_CadenciaTipo_Codigo VarChar(2),
+    CFG_CAT_FAR_CadenciaTipo_Codigo VarChar(2) NOT NULL,
     CFG_CAT_FAR_CadenciaTipo_Descripcion VarChar(50),
     CFG_CAT_FAR_CadenciaTipo_UsuarioAlta VarChar(50) NOT NULL,
     CFG_CAT_FAR_CadenciaTipo_FechaAlta DateTime NOT NULL,
     CFG_CAT_FAR_CadenciaTipo_UsuarioModificacion VarChar(50) NOT NULL,
     CFG_CAT_FAR_CadenciaTipo_FechaModificacion DateTime NOT NULL,
     CFG_CAT_FAR_CadenciaTipo_Activo Bit NOT NULL,
-    CFG_CAT_FAR_CadenciaTipo_Modificable Bit NOT NULL
+    CFG_CAT_FAR_CadenciaTipo_Modificable Bit NOT NULL,
+    PRIMARY KEY (CFG_CAT_FAR_CadenciaTipo_Codigo)
 );
 
 CREATE TABLE CFG_CAT_FAR_TramoPeso (
@@ -480,7 +482,8 @@ CREATE TABLE CFG_CAT_FAR_UnidadCadencia (
     CFG_CAT_FAR_UnidadCadencia_UsuarioModificacion VarChar(50) NOT NULL,
     CFG_CAT_FAR_UnidadCadencia_FechaModificacion DateTime NOT NULL,
     CFG_CAT_FAR_UnidadCadencia_Activo Bit NOT NULL,
-    CFG_CAT_FAR_UnidadCadencia_Modificable Bit NOT NULL
+    CFG_CAT_FAR_UnidadCadencia_Modificable Bit NOT NULL,
+    PRIMARY KEY (CFG_CAT_FAR_UnidadCadencia_Codigo)
 );
 
 CREATE TABLE CFG_CAT_FAR_UnidadDosis (

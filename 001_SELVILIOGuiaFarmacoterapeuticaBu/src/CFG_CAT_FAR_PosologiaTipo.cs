@@ -51,11 +51,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
 			OnCreated();
 		}
 		
-		/// <summary>
-		/// No column in this mapping is marked IsPrimaryKey, and the code column itself accepts
-		/// null.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_CAT_FAR_PosologiaTipo_Codigo", DbType="VarChar(50)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_CAT_FAR_PosologiaTipo_Codigo", DbType="VarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		public string CFG_CAT_FAR_PosologiaTipo_Codigo
 		{
 			get

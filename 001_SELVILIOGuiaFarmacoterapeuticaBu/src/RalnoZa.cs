@@ -483,8 +483,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
 
 	/// <summary>
 	/// This class has no change events, so a LINQ to SQL context can only detect edits by comparing
-	/// each loaded object against a snapshot of its original values. No column is marked as primary
-	/// key, and LINQ to SQL does not insert, update or delete entities of a type that has none.
+	/// each loaded object against a snapshot of its original values.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CFG_CAT_FAR_CadenciaTipo")]
 	public class CFG_CAT_FAR_CadenciaTipo
@@ -511,9 +510,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
 		}
 
 		/// <summary>
-		/// The column allows null and holds at most 2 characters.
+		/// The column holds at most 2 characters.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_CAT_FAR_CadenciaTipo_Codigo", DbType="VarChar(2)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_CAT_FAR_CadenciaTipo_Codigo", DbType="VarChar(2) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		public string CFG_CAT_FAR_CadenciaTipo_Codigo
 		{
 			get

@@ -307,7 +307,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
 			OnCreated();
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_CAT_FAR_UnidadCadencia_Codigo", DbType="Char(1) NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CFG_CAT_FAR_UnidadCadencia_Codigo", DbType="Char(1) NOT NULL", IsPrimaryKey=true)]
 		public char CFG_CAT_FAR_UnidadCadencia_Codigo
 		{
 			get
