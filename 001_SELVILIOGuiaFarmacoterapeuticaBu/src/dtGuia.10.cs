@@ -196,8 +196,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
       lnqRalnoZaDataContext db = new lnqRalnoZaDataContext();
       decimal identificador = 0;
       // The next id is the current highest plus one. For example, a highest id of 41 gives "42".
-      // The result is returned as text for the caller to store.
-      identificador = Convert.ToDecimal(db.CFG_CAT_FAR_TramoEdad.Max(p => p.CFG_CAT_FAR_TramoEdad_Id)) + 1;
+      // The ids are text, so they are compared as numbers. The result is returned as text for the
+      // caller to store.
+      identificador = db.CFG_CAT_FAR_TramoEdad.Select(p => p.CFG_CAT_FAR_TramoEdad_Id).ToList().Select(p => Convert.ToDecimal(p)).DefaultIfEmpty().Max() + 1;
       return identificador.ToString();
     }
     /// <summary>
@@ -209,7 +210,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
       lnqRalnoZaDataContext db = new lnqRalnoZaDataContext();
       decimal identificador = 0;
       // Same rule as the age bands: highest weight-band id plus one, returned as text.
-      identificador = Convert.ToDecimal(db.CFG_CAT_FAR_TramoPeso.Max(p => p.CFG_CAT_FAR_TramoPeso_Id)) + 1;
+      identificador = db.CFG_CAT_FAR_TramoPeso.Select(p => p.CFG_CAT_FAR_TramoPeso_Id).ToList().Select(p => Convert.ToDecimal(p)).DefaultIfEmpty().Max() + 1;
       return identificador.ToString();
     }
     /// <summary>
