@@ -1,5 +1,5 @@
--- Guia Farmacoterapeutica: the tables that lnqRalnoZaDataContext maps, in SQL that SQL Server and SQLite both accept.
--- V_VistaMedicamentosLANRIRIA, the hospital's medicine list, is kept as a table of that name.
+-- Guia Farmacoterapeutica: the tables, then the views, that lnqRalnoZaDataContext maps, in SQL that SQL Server and SQLite
+-- both accept. V_VistaMedicamentosLANRIRIA, the hospital's medicine list, is kept as a table of that name.
 
 CREATE TABLE CFG_CAT_FAR_IndicacionMin (
     CFG_CAT_FAR_IndicacionMin_Id Decimal(18,0) NOT NULL,
@@ -563,3 +563,20 @@ CREATE TABLE V_VistaMedicamentosLANRIRIA (
     nemotecnico VarChar(30),
     codigonacional Int
 );
+
+CREATE VIEW V_VistaInteraccion AS
+SELECT i.CFG_CAT_FAR_Interaccion_Codigo, i.CFG_CAT_FAR_Gravedad_Codigo AS cod_gravedad_interact,
+    i.CFG_CAT_FAR_Frecuencia_Codigo AS cod_frecuencia_interac, i.CFG_CAT_FAR_Temporalidad_Codigo AS cod_temporalidad_interact,
+    i.CFG_CAT_FAR_InteraccionNombre_Identificador AS cod_interactNombre_interact, i.CFG_CAT_FAR_Sugerencia_Codigo AS cod_suger_interact,
+    i.CFG_CAT_FAR_Interaccion_UsuarioAlta, i.CFG_CAT_FAR_Interaccion_FechaAlta, i.CFG_CAT_FAR_Interaccion_UsuarioModificacion,
+    i.CFG_CAT_FAR_Interaccion_FechaModificacion, i.CFG_CAT_FAR_Interaccion_Modificable, i.CFG_CAT_FAR_Interaccion_Activo,
+    g.CFG_CAT_FAR_Gravedad_Codigo, g.CFG_CAT_FAR_Gravedad_Descripcion, f.CFG_CAT_FAR_Frecuencia_Codigo,
+    f.CFG_CAT_FAR_Frecuencia_Descripcion, n.CFG_CAT_FAR_InteraccionNombre_Descripcion, s.CFG_CAT_FAR_Sugerencia_Codigo,
+    s.CFG_CAT_FAR_Sugerencia_Descripcion, t.CFG_CAT_FAR_Temporalidad_Codigo, t.CFG_CAT_FAR_Temporalidad_Descripcion,
+    n.CFG_CAT_FAR_InteraccionNombre_Identificador, i.CFG_CAT_FAR_Interaccion_CuadroClinico
+FROM CFG_CAT_FAR_Interaccion i
+LEFT JOIN CFG_CAT_FAR_Gravedad g ON g.CFG_CAT_FAR_Gravedad_Codigo = i.CFG_CAT_FAR_Gravedad_Codigo
+LEFT JOIN CFG_CAT_FAR_Frecuencia f ON f.CFG_CAT_FAR_Frecuencia_Codigo = i.CFG_CAT_FAR_Frecuencia_Codigo
+LEFT JOIN CFG_CAT_FAR_Temporalidad t ON t.CFG_CAT_FAR_Temporalidad_Codigo = i.CFG_CAT_FAR_Temporalidad_Codigo
+LEFT JOIN CFG_CAT_FAR_InteraccionNombre n ON n.CFG_CAT_FAR_InteraccionNombre_Identificador = i.CFG_CAT_FAR_InteraccionNombre_Identificador
+LEFT JOIN CFG_CAT_FAR_Sugerencia s ON s.CFG_CAT_FAR_Sugerencia_Codigo = i.CFG_CAT_FAR_Sugerencia_Codigo;
