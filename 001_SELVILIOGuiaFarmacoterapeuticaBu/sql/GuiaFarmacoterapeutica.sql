@@ -580,3 +580,34 @@ LEFT JOIN CFG_CAT_FAR_Frecuencia f ON f.CFG_CAT_FAR_Frecuencia_Codigo = i.CFG_CA
 LEFT JOIN CFG_CAT_FAR_Temporalidad t ON t.CFG_CAT_FAR_Temporalidad_Codigo = i.CFG_CAT_FAR_Temporalidad_Codigo
 LEFT JOIN CFG_CAT_FAR_InteraccionNombre n ON n.CFG_CAT_FAR_InteraccionNombre_Identificador = i.CFG_CAT_FAR_InteraccionNombre_Identificador
 LEFT JOIN CFG_CAT_FAR_Sugerencia s ON s.CFG_CAT_FAR_Sugerencia_Codigo = i.CFG_CAT_FAR_Sugerencia_Codigo;
+
+CREATE VIEW V_VistaInteraccionGrupoTerapeutico AS
+SELECT ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc,
+    ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_UsuarioAlta, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_FechaAlta,
+    ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_UsuarioModificacion, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_FechaModificacion,
+    ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Modificable, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Activo,
+    i.CFG_CAT_FAR_Interaccion_Codigo, g.CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre, g.CFG_CAT_FAR_GrupoTerapeutico_Descripcion,
+    g.CFG_CAT_FAR_GrupoTerapeutico_Tipo, g.CFG_CAT_FAR_GrupoTerapeutico_Nivel, g.CFG_CAT_FAR_GrupoTerapeutico_UtilidadTerap,
+    g.CFG_CAT_FAR_GrupoTerapeutico_Codigo, i.CFG_CAT_FAR_Interaccion_CuadroClinico
+FROM CFG_CAT_FAR_InteraccionGrupoTerapeutico ig
+JOIN CFG_CAT_FAR_Interaccion i ON i.CFG_CAT_FAR_Interaccion_Codigo = ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo
+JOIN CFG_CAT_FAR_GrupoTerapeutico g ON g.CFG_CAT_FAR_GrupoTerapeutico_Codigo = ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc;
+
+CREATE VIEW V_VistaInteraccionPrincipioActivo AS
+SELECT ip.CFG_CAT_FAR_Interaccion_Codigo, ip.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo,
+    ip.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioAlta, ip.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaAlta,
+    ip.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioModificacion, ip.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaModificacion,
+    ip.CFG_CAT_FAR_InteraccionPrincipioActivo_Modificable, ip.CFG_CAT_FAR_InteraccionPrincipioActivo_Activo,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_UsuarioAlta,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_FechaAlta, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_UsuarioModificacion,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_FechaModificacion, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Modificable,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Activo, i.CFG_CAT_FAR_Interaccion_Activo, i.CFG_CAT_FAR_Interaccion_Modificable,
+    i.CFG_CAT_FAR_Interaccion_FechaModificacion, i.CFG_CAT_FAR_Interaccion_UsuarioModificacion, i.CFG_CAT_FAR_Interaccion_FechaAlta,
+    i.CFG_CAT_FAR_Interaccion_UsuarioAlta, i.CFG_CAT_FAR_Sugerencia_Codigo, i.CFG_CAT_FAR_InteraccionNombre_Identificador,
+    i.CFG_CAT_FAR_Temporalidad_Codigo, i.CFG_CAT_FAR_Frecuencia_Codigo, i.CFG_CAT_FAR_Gravedad_Codigo,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo AS Expr1, i.CFG_CAT_FAR_Interaccion_Codigo AS Expr2,
+    i.CFG_CAT_FAR_Interaccion_CuadroClinico
+FROM CFG_CAT_FAR_InteraccionPrincipioActivo ip
+JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = ip.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo
+JOIN CFG_CAT_FAR_Interaccion i ON i.CFG_CAT_FAR_Interaccion_Codigo = ip.CFG_CAT_FAR_Interaccion_Codigo;
