@@ -146,18 +146,16 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
         public void UpdatePrincipioActivoAsociacion(CFG_CAT_FAR_PrincipioActivoAsociacion orig)
         {
             lnqRalnoZaDataContext context = new lnqRalnoZaDataContext();
-            // The row is matched on CodPrincipioAso alone. SingleOrDefault throws
-            // InvalidOperationException if more than one association shares that code. A null
-            // result makes the next line throw, so the row must already exist.
-            CFG_CAT_FAR_PrincipioActivoAsociacion activo = context.CFG_CAT_FAR_PrincipioActivoAsociacion.SingleOrDefault<CFG_CAT_FAR_PrincipioActivoAsociacion>(c => (c.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipioAso == orig.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipioAso));
+            // The row is matched on both codes, as in the lookup above. A null result makes the
+            // next line throw, so the row must already exist.
+            CFG_CAT_FAR_PrincipioActivoAsociacion activo = context.CFG_CAT_FAR_PrincipioActivoAsociacion.SingleOrDefault<CFG_CAT_FAR_PrincipioActivoAsociacion>(c => (c.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipioAso == orig.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipioAso) && (c.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipio == orig.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipio));
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_FechaAlta = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_FechaAlta;
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_FechaModificacion = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_FechaModificacion;
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_UsuarioAlta = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_UsuarioAlta;
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_UsuarioModificacion = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_UsuarioModificacion;
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_Activo = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_Activo;
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_Modificable = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_Modificable;
-            // CodPrincipio is not part of the lookup, so this line can move the association to a
-            // different principal ingredient.
+            // CodPrincipio is part of the lookup, so this writes back the value the row was found by.
             activo.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipio = orig.CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipio;
             context.SubmitChanges();
         }
