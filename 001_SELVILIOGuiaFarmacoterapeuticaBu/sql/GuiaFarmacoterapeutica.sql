@@ -611,3 +611,25 @@ SELECT ip.CFG_CAT_FAR_Interaccion_Codigo, ip.CFG_CAT_FAR_PrincipioActivoMinister
 FROM CFG_CAT_FAR_InteraccionPrincipioActivo ip
 JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = ip.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo
 JOIN CFG_CAT_FAR_Interaccion i ON i.CFG_CAT_FAR_Interaccion_Codigo = ip.CFG_CAT_FAR_Interaccion_Codigo;
+
+CREATE VIEW V_VistaPosologiaUsual AS
+SELECT u.CFG_CAT_FAR_PosologiaUsual_idpresto, u.CFG_CAT_FAR_PosologiaUsual_Cadencia, u.CFG_CAT_FAR_PosologiaUsual_UnidadCadencia,
+    u.CFG_CAT_FAR_PosologiaUsual_Dosis, u.CFG_CAT_FAR_PosologiaUsual_Dosis2, u.CFG_CAT_FAR_PosologiaUsual_Dosis3,
+    u.CFG_CAT_FAR_UnidadMedida_Codigo, u.CFG_CAT_FAR_PosologiaUsual_UsuarioAlta, u.CFG_CAT_FAR_PosologiaUsual_FechaAlta,
+    u.CFG_CAT_FAR_PosologiaUsual_UsuarioModificacion, u.CFG_CAT_FAR_PosologiaUsual_FechaModificacion,
+    u.CFG_CAT_FAR_PosologiaUsual_Modificable, u.CFG_CAT_FAR_PosologiaUsual_Activo, uc.CFG_CAT_FAR_UnidadCadencia_Descripcion,
+    um.CFG_CAT_FAR_UnidadMedida_Descripcion, t.CFG_CAT_FAR_PosologiaTipo_Descripcion
+FROM CFG_CAT_FAR_PosologiaUsual u
+LEFT JOIN CFG_CAT_FAR_UnidadCadencia uc ON uc.CFG_CAT_FAR_UnidadCadencia_Codigo = u.CFG_CAT_FAR_PosologiaUsual_UnidadCadencia
+LEFT JOIN CFG_CAT_FAR_UnidadMedida um ON um.CFG_CAT_FAR_UnidadMedida_Codigo = u.CFG_CAT_FAR_UnidadMedida_Codigo
+LEFT JOIN CFG_CAT_FAR_PosologiaLimite l ON l.CFG_CAT_FAR_PosologiaLimite_Codigo = u.CFG_CAT_FAR_PosologiaUsual_idpresto
+LEFT JOIN CFG_CAT_FAR_PosologiaTipo t ON t.CFG_CAT_FAR_PosologiaTipo_Codigo = l.CFG_CAT_FAR_PosologiaLimite_Tipo;
+
+CREATE VIEW v_VistaPosologiaLimite AS
+SELECT l.CFG_CAT_FAR_PosologiaLimite_Codigo, te.CFG_CAT_FAR_TramoEdad_DescripcionTramo, tp.CFG_CAT_FAR_TramoPeso_DescripcionTramo,
+    va.CFG_CAT_FAR_ViaAdministracion_Descripcion, l.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo, t.CFG_CAT_FAR_PosologiaTipo_Descripcion
+FROM CFG_CAT_FAR_PosologiaLimite l
+LEFT JOIN CFG_CAT_FAR_TramoEdad te ON te.CFG_CAT_FAR_TramoEdad_Id = l.CFG_CAT_FAR_TramoEdad_Id
+LEFT JOIN CFG_CAT_FAR_TramoPeso tp ON tp.CFG_CAT_FAR_TramoPeso_Id = l.CFG_CAT_FAR_TramoPeso_Id
+LEFT JOIN CFG_CAT_FAR_ViaAdministracion va ON va.CFG_CAT_FAR_ViaAdministracion_Codigo = l.CFG_CAT_FAR_ViaAdministracion_Codigo
+LEFT JOIN CFG_CAT_FAR_PosologiaTipo t ON t.CFG_CAT_FAR_PosologiaTipo_Codigo = l.CFG_CAT_FAR_PosologiaLimite_Tipo;
