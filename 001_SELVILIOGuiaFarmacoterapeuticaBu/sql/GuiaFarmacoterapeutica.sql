@@ -633,3 +633,33 @@ LEFT JOIN CFG_CAT_FAR_TramoEdad te ON te.CFG_CAT_FAR_TramoEdad_Id = l.CFG_CAT_FA
 LEFT JOIN CFG_CAT_FAR_TramoPeso tp ON tp.CFG_CAT_FAR_TramoPeso_Id = l.CFG_CAT_FAR_TramoPeso_Id
 LEFT JOIN CFG_CAT_FAR_ViaAdministracion va ON va.CFG_CAT_FAR_ViaAdministracion_Codigo = l.CFG_CAT_FAR_ViaAdministracion_Codigo
 LEFT JOIN CFG_CAT_FAR_PosologiaTipo t ON t.CFG_CAT_FAR_PosologiaTipo_Codigo = l.CFG_CAT_FAR_PosologiaLimite_Tipo;
+
+CREATE VIEW V_VistaProducto AS
+SELECT p.CFG_CAT_FAR_Producto_Codigo, p.CFG_CAT_FAR_Producto_Descripcion, p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo,
+    p.CFG_CAT_FAR_Laboratorio_Codigo, p.CFG_CAT_FAR_GrupoTerapeutico_Codigo, p.CFG_CAT_FAR_Producto_Aportacion,
+    p.CFG_CAT_FAR_Producto_Composicion, p.CFG_CAT_FAR_Producto_UsuarioAlta, p.CFG_CAT_FAR_Producto_FechaAlta,
+    p.CFG_CAT_FAR_Producto_UsuarioModificacion, p.CFG_CAT_FAR_Producto_FechaModificacion, p.CFG_CAT_FAR_Producto_Modificable,
+    p.CFG_CAT_FAR_Producto_Activo, g.CFG_CAT_FAR_GrupoTerapeutico_Descripcion, g.CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre,
+    l.CFG_CAT_FAR_Laboratorio_Descripcion, d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF,
+    p.CFG_CAT_FAR_Producto_FamiliaLANRIRIA, p.CFG_CAT_FAR_Producto_GrupoLANRIRIA, p.CFG_CAT_FAR_Producto_SubgrupoLANRIRIA
+FROM CFG_CAT_FAR_Producto p
+LEFT JOIN CFG_CAT_FAR_GrupoTerapeutico g ON g.CFG_CAT_FAR_GrupoTerapeutico_Codigo = p.CFG_CAT_FAR_GrupoTerapeutico_Codigo
+LEFT JOIN CFG_CAT_FAR_Laboratorio l ON l.CFG_CAT_FAR_Laboratorio_Codigo = p.CFG_CAT_FAR_Laboratorio_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceutica pf ON pf.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d ON d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
+
+CREATE VIEW V_VistaProductoDetalles AS
+SELECT p.CFG_CAT_FAR_Producto_Codigo, p.CFG_CAT_FAR_Producto_Descripcion, p.CFG_CAT_FAR_Laboratorio_Codigo,
+    l.CFG_CAT_FAR_Laboratorio_Descripcion, p.CFG_CAT_FAR_GrupoTerapeutico_Codigo, g.CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre,
+    g.CFG_CAT_FAR_GrupoTerapeutico_Descripcion, p.CFG_CAT_FAR_Producto_SubgrupoLANRIRIA, p.CFG_CAT_FAR_Producto_GrupoLANRIRIA,
+    p.CFG_CAT_FAR_Producto_FamiliaLANRIRIA, p.CFG_CAT_FAR_Producto_FechaBaja, p.CFG_CAT_FAR_Producto_FechaRegistroCodigo,
+    p.CFG_CAT_FAR_Producto_FechaAltaRegistro, p.CFG_CAT_FAR_Producto_TipoEnvase, p.CFG_CAT_FAR_Producto_Activo,
+    p.CFG_CAT_FAR_Producto_Modificable, p.CFG_CAT_FAR_Producto_FechaModificacion, p.CFG_CAT_FAR_Producto_UsuarioModificacion,
+    p.CFG_CAT_FAR_Producto_FechaAlta, p.CFG_CAT_FAR_Producto_UsuarioAlta, p.CFG_CAT_FAR_Producto_Composicion,
+    p.CFG_CAT_FAR_Producto_Aportacion, p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF
+FROM CFG_CAT_FAR_Producto p
+LEFT JOIN CFG_CAT_FAR_GrupoTerapeutico g ON g.CFG_CAT_FAR_GrupoTerapeutico_Codigo = p.CFG_CAT_FAR_GrupoTerapeutico_Codigo
+LEFT JOIN CFG_CAT_FAR_Laboratorio l ON l.CFG_CAT_FAR_Laboratorio_Codigo = p.CFG_CAT_FAR_Laboratorio_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceutica pf ON pf.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d ON d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;

@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 
 namespace Business.Tests
 {
@@ -17,6 +18,19 @@ namespace Business.Tests
                 else if (p.Name.EndsWith("_Activo")) p.SetValue(fila, activo, null);
             }
             return fila;
+        }
+
+        // A presentation with its description, inserted as the pages do: the description's id is computed on insert.
+        public static CFG_CAT_FAR_PresentacionFarmaceutica Presentacion(dtGuia dt, decimal codigo, string descripcion, string principio, bool activo = true)
+        {
+            CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d = Nuevo(new CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion
+                { CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Codigo = "D" + codigo, CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF = descripcion });
+            dt.InsertPresentacionFarmaceuticaDescripcion(d);
+            CFG_CAT_FAR_PresentacionFarmaceutica pf = Nuevo(new CFG_CAT_FAR_PresentacionFarmaceutica { CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = codigo,
+                CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id, CFG_CAT_FAR_ViaAdministracion_Codigo = "VO",
+                CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = principio }, activo);
+            dt.InsertPresentacionFarmaceutica(pf);
+            return pf;
         }
     }
 }
