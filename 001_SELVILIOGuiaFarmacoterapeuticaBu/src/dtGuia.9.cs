@@ -30,7 +30,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
             pf.CFG_CAT_FAR_PresentacionFarmaceutica_ProtegeLuz = orig.CFG_CAT_FAR_PresentacionFarmaceutica_ProtegeLuz;
             pf.CFG_CAT_FAR_PresentacionFarmaceutica_Estupefaciente = orig.CFG_CAT_FAR_PresentacionFarmaceutica_Estupefaciente;
             pf.CFG_CAT_FAR_PresentacionFarmaceutica_Fraccionable = orig.CFG_CAT_FAR_PresentacionFarmaceutica_Fraccionable;
-            pf.CFG_CAT_FAR_PresentacionFarmaceutica_Fraccionable = orig.CFG_CAT_FAR_PresentacionFarmaceutica_Fraccionable;
+            pf.CFG_CAT_FAR_PresentacionFarmaceutica_Activo = orig.CFG_CAT_FAR_PresentacionFarmaceutica_Activo;
             pf.CFG_CAT_FAR_PresentacionFarmaceutica_Extranjero = orig.CFG_CAT_FAR_PresentacionFarmaceutica_Extranjero;
             pf.CFG_CAT_FAR_ViaAdministracion_Codigo = orig.CFG_CAT_FAR_ViaAdministracion_Codigo;
             pf.CFG_CAT_FAR_PresentacionFarmaceutica_AntesMedicacion = orig.CFG_CAT_FAR_PresentacionFarmaceutica_AntesMedicacion;
