@@ -3,7 +3,8 @@
 // in its SqlCE mode when the data source of the connection string ends in ".sdf", creates the connection
 // through the factory registered as "System.Data.SqlServerCe.3.5" (App.config, system.data/DbProviderFactories)
 // and reads results through System.Data.SqlServerCe.SqlCeDataReader. The SQL it is handed is rewritten only
-// where SQLite lacks what LINQ to SQL emits: the [dbo]. prefix is dropped and SELECT TOP (n) becomes LIMIT n.
+// where SQLite lacks what LINQ to SQL emits: the [dbo]. prefix is dropped, SELECT TOP (n) becomes LIMIT n and
+// CONVERT(type, value) becomes CAST(value AS type).
 using System;
 using System.Collections;
 using System.Data;
@@ -165,8 +166,10 @@ namespace System.Data.SqlServerCe
         }
 
         private static readonly Regex Top = new Regex(@"\bTOP\s*\(\s*([^)]+?)\s*\)\s*", RegexOptions.IgnoreCase);
+        private static readonly Regex Conversion = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
 
-        // Drops the [dbo]. prefix and turns each SELECT TOP (n) into a LIMIT n at the end of its own SELECT.
+        // Drops the [dbo]. prefix, turns each SELECT TOP (n) into a LIMIT n at the end of its own SELECT and each
+        // CONVERT(type, value), which SQLite lacks, into CAST(value AS type).
         internal static string Rewrite(string sql)
         {
             if (sql == null) return null;
@@ -174,18 +177,32 @@ namespace System.Data.SqlServerCe
             Match m;
             while ((m = Top.Match(text.ToString())).Success)
             {
-                int depth = 0, end = text.Length;
-                for (int i = m.Index + m.Length; i < text.Length; i++)
-                {
-                    char c = text[i];
-                    if (c == '\'') { while (++i < text.Length && text[i] != '\'') { } continue; }
-                    if (c == '(') depth++;
-                    else if (c == ')' && depth-- == 0) { end = i; break; }
-                }
-                text.Insert(end, " LIMIT " + m.Groups[1].Value + " ");
+                text.Insert(End(text, m.Index + m.Length, false), " LIMIT " + m.Groups[1].Value + " ");
                 text.Remove(m.Index, m.Length);
             }
+            while ((m = Conversion.Match(text.ToString())).Success)
+            {
+                int start = m.Index + m.Length, comma = End(text, start, true), end = End(text, comma + 1, false);
+                string cast = "CAST(" + text.ToString(comma + 1, end - comma - 1) + " AS " + text.ToString(start, comma - start) + ")";
+                text.Remove(m.Index, end + 1 - m.Index).Insert(m.Index, cast);
+            }
             return text.ToString();
+        }
+
+        // Index of the ')' that closes the parenthesis open at start (or of the first ',' at that depth, when asked),
+        // skipping quoted text.
+        private static int End(StringBuilder text, int start, bool comma)
+        {
+            int depth = 0;
+            for (int i = start; i < text.Length; i++)
+            {
+                char c = text[i];
+                if (c == '\'') { while (++i < text.Length && text[i] != '\'') { } continue; }
+                if (c == '(') depth++;
+                else if (c == ')' && depth-- == 0) return i;
+                else if (c == ',' && comma && depth == 0) return i;
+            }
+            return text.Length;
         }
     }
 
