@@ -683,3 +683,19 @@ SELECT pf.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo, pf.CFG_CAT_FAR_Presentaci
     d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Activo
 FROM CFG_CAT_FAR_PresentacionFarmaceutica pf
 JOIN CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d ON d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
+
+CREATE VIEW V_VistaCompuesto AS
+SELECT c.CFG_CAT_FAR_Compuesto_Codigo, c.CFG_CAT_FAR_Producto_Codigo, c.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo,
+    c.CFG_CAT_FAR_Compuesto_Cantidad, c.CFG_CAT_FAR_UnidadMedida_Codigo, c.CFG_CAT_FAR_Compuesto_UsuarioAlta,
+    c.CFG_CAT_FAR_Compuesto_FechaAlta, c.CFG_CAT_FAR_Compuesto_UsuarioModificacion, c.CFG_CAT_FAR_Compuesto_FechaModificacion,
+    c.CFG_CAT_FAR_ViaAdministracion_Codigo, c.CFG_CAT_FAR_UnidadDosis_Codigo,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion, um.CFG_CAT_FAR_UnidadMedida_Descripcion,
+    p.CFG_CAT_FAR_Producto_Descripcion, c.CFG_CAT_FAR_Compuesto_Activo, c.CFG_CAT_FAR_Compuesto_Modificable,
+    va.CFG_CAT_FAR_ViaAdministracion_Descripcion, ud.CFG_CAT_FAR_UnidadDosis_Descripcion,
+    c.CFG_CAT_FAR_Compuesto_Excipiente, c.CFG_CAT_FAR_Compuesto_Contenido
+FROM CFG_CAT_FAR_Compuesto c
+LEFT JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = c.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo
+LEFT JOIN CFG_CAT_FAR_UnidadMedida um ON um.CFG_CAT_FAR_UnidadMedida_Codigo = c.CFG_CAT_FAR_UnidadMedida_Codigo
+LEFT JOIN CFG_CAT_FAR_Producto p ON p.CFG_CAT_FAR_Producto_Codigo = c.CFG_CAT_FAR_Producto_Codigo
+LEFT JOIN CFG_CAT_FAR_ViaAdministracion va ON va.CFG_CAT_FAR_ViaAdministracion_Codigo = c.CFG_CAT_FAR_ViaAdministracion_Codigo
+LEFT JOIN CFG_CAT_FAR_UnidadDosis ud ON ud.CFG_CAT_FAR_UnidadDosis_Codigo = c.CFG_CAT_FAR_UnidadDosis_Codigo;

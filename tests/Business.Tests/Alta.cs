@@ -20,6 +20,12 @@ namespace Business.Tests
             return fila;
         }
 
+        public static CFG_CAT_FAR_PrincipioActivoMinisterio Principio(string codigo, string descripcion, char asociacion = 'N', bool activo = true)
+        {
+            return Nuevo(new CFG_CAT_FAR_PrincipioActivoMinisterio { CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = codigo, CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion = descripcion,
+                CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja = 'N', CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion = asociacion }, activo);
+        }
+
         // A presentation with its description, inserted as the pages do: the description's id is computed on insert.
         public static CFG_CAT_FAR_PresentacionFarmaceutica Presentacion(dtGuia dt, decimal codigo, string descripcion, string principio, bool activo = true)
         {

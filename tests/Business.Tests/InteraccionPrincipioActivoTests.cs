@@ -17,8 +17,7 @@ namespace Business.Tests
         {
             dtGuia dt = new dtGuia();
             foreach (string codigo in new[] { "IP93A", "IP93B" })
-                dt.InsertPrincipioActivoMinisterio(Alta.Nuevo(new CFG_CAT_FAR_PrincipioActivoMinisterio { CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = codigo,
-                    CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion = "IP " + codigo, CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja = 'N', CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion = 'N' }));
+                dt.InsertPrincipioActivoMinisterio(Alta.Principio(codigo, "IP " + codigo));
             dt.InsertInteraccion(Alta.Nuevo(new CFG_CAT_FAR_Interaccion { CFG_CAT_FAR_Interaccion_Codigo = 9301, CFG_CAT_FAR_Interaccion_CuadroClinico = "IP hipotension" }));
             dt.InsertInteraccion(Alta.Nuevo(new CFG_CAT_FAR_Interaccion { CFG_CAT_FAR_Interaccion_Codigo = 9302, CFG_CAT_FAR_Interaccion_CuadroClinico = "IP arritmia" }));
             dt.InsertInteraccionPrincipioActivo(Enlace(9301, "IP93A"));
@@ -44,8 +43,7 @@ namespace Business.Tests
         public void UnaInteraccionDadaDeBajaSaleDeLaListaCompletaPeroNoDeLaDelPrincipio()
         {
             dtGuia dt = new dtGuia();
-            dt.InsertPrincipioActivoMinisterio(Alta.Nuevo(new CFG_CAT_FAR_PrincipioActivoMinisterio { CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = "IP93C",
-                CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion = "IP IP93C", CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja = 'N', CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion = 'N' }));
+            dt.InsertPrincipioActivoMinisterio(Alta.Principio("IP93C", "IP IP93C"));
             dt.InsertInteraccion(Alta.Nuevo(new CFG_CAT_FAR_Interaccion { CFG_CAT_FAR_Interaccion_Codigo = 9303, CFG_CAT_FAR_Interaccion_CuadroClinico = "IP retirada" }, false));
             dt.InsertInteraccionPrincipioActivo(Enlace(9303, "IP93C"));
 

@@ -7,12 +7,6 @@ namespace Business.Tests
     [Collection("BaseDatos")]
     public class PrincipioActivoTests
     {
-        private static CFG_CAT_FAR_PrincipioActivoMinisterio Principio(string codigo, string descripcion, char asociacion, bool activo)
-        {
-            return Alta.Nuevo(new CFG_CAT_FAR_PrincipioActivoMinisterio { CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = codigo, CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion = descripcion,
-                CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja = 'N', CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion = asociacion }, activo);
-        }
-
         private static CFG_CAT_FAR_PrincipioActivoAsociacion Asociacion(string principio, string asociado)
         {
             return Alta.Nuevo(new CFG_CAT_FAR_PrincipioActivoAsociacion { CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipio = principio, CFG_CAT_FAR_PrincipioActivoAsociacion_CodPrincipioAso = asociado });
@@ -22,9 +16,9 @@ namespace Business.Tests
         public void AltaModificacionYBusquedaDePrincipiosActivosYSusAsociaciones()
         {
             dtGuia dt = new dtGuia();
-            dt.InsertPrincipioActivoMinisterio(Principio("PA94A", "PA amoxicilina", 'S', true));
-            dt.InsertPrincipioActivoMinisterio(Principio("PA94B", "PA clavulanico", 'N', true));
-            dt.InsertPrincipioActivoMinisterio(Principio("PA94C", "PA amoxicilina sodica", 'N', false));
+            dt.InsertPrincipioActivoMinisterio(Alta.Principio("PA94A", "PA amoxicilina", 'S'));
+            dt.InsertPrincipioActivoMinisterio(Alta.Principio("PA94B", "PA clavulanico"));
+            dt.InsertPrincipioActivoMinisterio(Alta.Principio("PA94C", "PA amoxicilina sodica", 'N', false));
 
             Assert.Equal("PA clavulanico", dt.GetDescPrinActivo("PA94B"));
             Assert.Equal(new[] { "PA94A", "PA94C" }, dt.GetPrincipioActivoMinisterioByDescripcion("PA amoxi").Select(p => p.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo).OrderBy(c => c));
