@@ -699,3 +699,12 @@ LEFT JOIN CFG_CAT_FAR_UnidadMedida um ON um.CFG_CAT_FAR_UnidadMedida_Codigo = c.
 LEFT JOIN CFG_CAT_FAR_Producto p ON p.CFG_CAT_FAR_Producto_Codigo = c.CFG_CAT_FAR_Producto_Codigo
 LEFT JOIN CFG_CAT_FAR_ViaAdministracion va ON va.CFG_CAT_FAR_ViaAdministracion_Codigo = c.CFG_CAT_FAR_ViaAdministracion_Codigo
 LEFT JOIN CFG_CAT_FAR_UnidadDosis ud ON ud.CFG_CAT_FAR_UnidadDosis_Codigo = c.CFG_CAT_FAR_UnidadDosis_Codigo;
+
+CREATE VIEW V_VistaMedicamentosLANRIRIAFamilias AS
+SELECT DISTINCT familia FROM V_VistaMedicamentosLANRIRIA;
+
+CREATE VIEW V_VistaMedicamentosLANRIRIAGrupos AS
+SELECT DISTINCT grupo FROM V_VistaMedicamentosLANRIRIA;
+
+CREATE VIEW V_VistaMedicamentosLANRIRIASubgrupos AS
+SELECT DISTINCT subgrupo FROM V_VistaMedicamentosLANRIRIA;
