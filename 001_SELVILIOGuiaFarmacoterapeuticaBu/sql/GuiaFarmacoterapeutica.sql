@@ -708,3 +708,10 @@ SELECT DISTINCT grupo FROM V_VistaMedicamentosLANRIRIA;
 
 CREATE VIEW V_VistaMedicamentosLANRIRIASubgrupos AS
 SELECT DISTINCT subgrupo FROM V_VistaMedicamentosLANRIRIA;
+
+CREATE VIEW V_VistaCompuestos AS
+SELECT c.CFG_CAT_FAR_Compuesto_Codigo, c.CFG_CAT_FAR_Producto_Codigo, p.CFG_CAT_FAR_Producto_Descripcion,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion
+FROM CFG_CAT_FAR_Compuesto c
+JOIN CFG_CAT_FAR_Producto p ON p.CFG_CAT_FAR_Producto_Codigo = c.CFG_CAT_FAR_Producto_Codigo
+JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = c.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo;

@@ -75,6 +75,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa {
                     var ump = pf.CFG_CAT_FAR_UnidadMedida_Codigo;
                     // Throws if the presentation's unit code has no matching unit row.
                     var umpDescripcion = GetUnidadMedidaByCodUnidad(ump).CFG_CAT_FAR_UnidadMedida_Descripcion;
+                    principiosActivos.Add(principioActivoPrimario, umpDescripcion);
                     // Parte que recorre los principios activos
                     if (paAsociados.Count != 0 && paMin.CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion == 'S') {
                         foreach (var pa in paAsociados) {
@@ -113,9 +114,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa {
                     }
                 }
             }
-            // Reached when any check fails; returns null, or the characteristic row itself when it
-            // exists but is inactive.
-            return fc;
+            // Reached when any check fails, an inactive characteristic included.
+            return null;
         }
 
         public List<CFG_CAT_FAR_Interaccion> GetInteraccionesPF(decimal codigoPF) {

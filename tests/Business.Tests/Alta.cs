@@ -26,17 +26,15 @@ namespace Business.Tests
                 CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja = 'N', CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion = asociacion }, activo);
         }
 
-        // A presentation with its description, inserted as the pages do: the description's id is computed on insert.
-        public static CFG_CAT_FAR_PresentacionFarmaceutica Presentacion(dtGuia dt, decimal codigo, string descripcion, string principio, bool activo = true)
+        // A presentation whose description is inserted as the pages do (its id is computed on insert); the caller fills in
+        // the rest and inserts it.
+        public static CFG_CAT_FAR_PresentacionFarmaceutica Presentacion(dtGuia dt, decimal codigo, string descripcion, bool activo = true)
         {
             CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d = Nuevo(new CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion
                 { CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Codigo = "D" + codigo, CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF = descripcion });
             dt.InsertPresentacionFarmaceuticaDescripcion(d);
-            CFG_CAT_FAR_PresentacionFarmaceutica pf = Nuevo(new CFG_CAT_FAR_PresentacionFarmaceutica { CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = codigo,
-                CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id, CFG_CAT_FAR_ViaAdministracion_Codigo = "VO",
-                CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = principio }, activo);
-            dt.InsertPresentacionFarmaceutica(pf);
-            return pf;
+            return Nuevo(new CFG_CAT_FAR_PresentacionFarmaceutica { CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = codigo, CFG_CAT_FAR_ViaAdministracion_Codigo = "VO",
+                CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id }, activo);
         }
     }
 }

@@ -11,8 +11,10 @@ namespace Business.Tests
         public void AltaModificacionYBusquedaDePresentacionesYSusDescripciones()
         {
             dtGuia dt = new dtGuia();
-            string id400 = Alta.Presentacion(dt, 9701, "PF ibuprofeno 400 mg", null).CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
-            string id600 = Alta.Presentacion(dt, 9702, "PF ibuprofeno 600 mg", null, false).CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
+            CFG_CAT_FAR_PresentacionFarmaceutica pf400 = Alta.Presentacion(dt, 9701, "PF ibuprofeno 400 mg"), pf600 = Alta.Presentacion(dt, 9702, "PF ibuprofeno 600 mg", false);
+            dt.InsertPresentacionFarmaceutica(pf400);
+            dt.InsertPresentacionFarmaceutica(pf600);
+            string id400 = pf400.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id, id600 = pf600.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
 
             Assert.NotEqual(id400, id600);
             Assert.Equal("PF ibuprofeno 400 mg", dt.GetPresentacionFarmaceuticaDescripcionById(id400).CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF);
@@ -37,7 +39,7 @@ namespace Business.Tests
         public void ModificarUnaPresentacionCambiaSuEstadoActivo()
         {
             dtGuia dt = new dtGuia();
-            Alta.Presentacion(dt, 9703, "PF naproxeno 500 mg", null, false);
+            dt.InsertPresentacionFarmaceutica(Alta.Presentacion(dt, 9703, "PF naproxeno 500 mg", false));
 
             CFG_CAT_FAR_PresentacionFarmaceutica pf = dt.GetPresentacionFarmaceuticaByPk(9703);
             pf.CFG_CAT_FAR_PresentacionFarmaceutica_Activo = true;

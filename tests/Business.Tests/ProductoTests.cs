@@ -25,7 +25,7 @@ namespace Business.Tests
             dt.InsertarLaboratorio(Alta.Nuevo(new CFG_CAT_FAR_Laboratorio { CFG_CAT_FAR_Laboratorio_Codigo = 9601, CFG_CAT_FAR_Laboratorio_Descripcion = "PR laboratorio", CFG_CAT_FAR_Laboratorio_Cif = "PR96" }));
             dt.InsertGrupoTerapeutico(Alta.Nuevo(new CFG_CAT_FAR_GrupoTerapeutico { CFG_CAT_FAR_GrupoTerapeutico_Codigo = "PR96", CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre = "PR9",
                 CFG_CAT_FAR_GrupoTerapeutico_Descripcion = "PR analgesicos", CFG_CAT_FAR_GrupoTerapeutico_Tipo = 'G', CFG_CAT_FAR_GrupoTerapeutico_Nivel = 2, CFG_CAT_FAR_GrupoTerapeutico_UtilidadTerap = "S" }));
-            Alta.Presentacion(dt, 9601, "PR paracetamol 500 mg comprimidos", null);
+            dt.InsertPresentacionFarmaceutica(Alta.Presentacion(dt, 9601, "PR paracetamol 500 mg comprimidos"));
             dt.InsertProducto(Producto(9601, "PR Termalgin 500", 9601, "PR96", true));
             dt.InsertProducto(Producto(9602, "PR Efferalgan 500", null, null, false));
 
