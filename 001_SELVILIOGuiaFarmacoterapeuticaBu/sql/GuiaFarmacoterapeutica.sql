@@ -1,5 +1,5 @@
--- Guia Farmacoterapeutica: the tables, then the views, that lnqRalnoZaDataContext maps, in SQL that SQL Server and SQLite
--- both accept. V_VistaMedicamentosLANRIRIA, the hospital's medicine list, is kept as a table of that name.
+-- Guia Farmacoterapeutica: the tables, then the views (on SQL Server each CREATE VIEW runs as a batch of its own), that
+-- lnqRalnoZaDataContext maps, in SQL that SQL Server and SQLite both accept. V_VistaMedicamentosLANRIRIA, the hospital's medicine list, is kept as a table of that name.
 
 CREATE TABLE CFG_CAT_FAR_IndicacionMin (
     CFG_CAT_FAR_IndicacionMin_Id Decimal(18,0) NOT NULL,
