@@ -8,7 +8,7 @@ namespace Business.Tests
     [Collection("BaseDatos")]
     public class PosologiaTests
     {
-        // PosologiaTipo and UnidadCadencia map no primary key, so LINQ to SQL can't insert them: plain SQL does.
+        // The dosing-type and cadence-unit catalogues are only read here: their rows go in as plain SQL.
         private static void Catalogo(string tabla, string codigo, string descripcion)
         {
             new lnqRalnoZaDataContext().ExecuteCommand("INSERT INTO " + tabla + " (" + tabla + "_Codigo, " + tabla + "_Descripcion, " + tabla + "_UsuarioAlta, " + tabla + "_FechaAlta, "
