@@ -1,5 +1,5 @@
--- Guia Farmacoterapeutica: the tables that lnqRalnoZaDataContext maps, in SQL that SQL Server and SQLite both accept.
--- V_VistaMedicamentosLANRIRIA, the hospital's medicine list, is kept as a table of that name.
+-- Guia Farmacoterapeutica: the tables, then the views (on SQL Server each CREATE VIEW runs as a batch of its own), that
+-- lnqRalnoZaDataContext maps, in SQL that SQL Server and SQLite both accept. V_VistaMedicamentosLANRIRIA, the hospital's medicine list, is kept as a table of that name.
 
 CREATE TABLE CFG_CAT_FAR_IndicacionMin (
     CFG_CAT_FAR_IndicacionMin_Id Decimal(18,0) NOT NULL,
@@ -566,3 +566,155 @@ CREATE TABLE V_VistaMedicamentosLANRIRIA (
     nemotecnico VarChar(30),
     codigonacional Int
 );
+
+CREATE VIEW V_VistaInteraccion AS
+SELECT i.CFG_CAT_FAR_Interaccion_Codigo, i.CFG_CAT_FAR_Gravedad_Codigo AS cod_gravedad_interact,
+    i.CFG_CAT_FAR_Frecuencia_Codigo AS cod_frecuencia_interac, i.CFG_CAT_FAR_Temporalidad_Codigo AS cod_temporalidad_interact,
+    i.CFG_CAT_FAR_InteraccionNombre_Identificador AS cod_interactNombre_interact, i.CFG_CAT_FAR_Sugerencia_Codigo AS cod_suger_interact,
+    i.CFG_CAT_FAR_Interaccion_UsuarioAlta, i.CFG_CAT_FAR_Interaccion_FechaAlta, i.CFG_CAT_FAR_Interaccion_UsuarioModificacion,
+    i.CFG_CAT_FAR_Interaccion_FechaModificacion, i.CFG_CAT_FAR_Interaccion_Modificable, i.CFG_CAT_FAR_Interaccion_Activo,
+    g.CFG_CAT_FAR_Gravedad_Codigo, g.CFG_CAT_FAR_Gravedad_Descripcion, f.CFG_CAT_FAR_Frecuencia_Codigo,
+    f.CFG_CAT_FAR_Frecuencia_Descripcion, n.CFG_CAT_FAR_InteraccionNombre_Descripcion, s.CFG_CAT_FAR_Sugerencia_Codigo,
+    s.CFG_CAT_FAR_Sugerencia_Descripcion, t.CFG_CAT_FAR_Temporalidad_Codigo, t.CFG_CAT_FAR_Temporalidad_Descripcion,
+    n.CFG_CAT_FAR_InteraccionNombre_Identificador, i.CFG_CAT_FAR_Interaccion_CuadroClinico
+FROM CFG_CAT_FAR_Interaccion i
+LEFT JOIN CFG_CAT_FAR_Gravedad g ON g.CFG_CAT_FAR_Gravedad_Codigo = i.CFG_CAT_FAR_Gravedad_Codigo
+LEFT JOIN CFG_CAT_FAR_Frecuencia f ON f.CFG_CAT_FAR_Frecuencia_Codigo = i.CFG_CAT_FAR_Frecuencia_Codigo
+LEFT JOIN CFG_CAT_FAR_Temporalidad t ON t.CFG_CAT_FAR_Temporalidad_Codigo = i.CFG_CAT_FAR_Temporalidad_Codigo
+LEFT JOIN CFG_CAT_FAR_InteraccionNombre n ON n.CFG_CAT_FAR_InteraccionNombre_Identificador = i.CFG_CAT_FAR_InteraccionNombre_Identificador
+LEFT JOIN CFG_CAT_FAR_Sugerencia s ON s.CFG_CAT_FAR_Sugerencia_Codigo = i.CFG_CAT_FAR_Sugerencia_Codigo;
+
+CREATE VIEW V_VistaInteraccionGrupoTerapeutico AS
+SELECT ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc,
+    ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_UsuarioAlta, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_FechaAlta,
+    ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_UsuarioModificacion, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_FechaModificacion,
+    ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Modificable, ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Activo,
+    i.CFG_CAT_FAR_Interaccion_Codigo, g.CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre, g.CFG_CAT_FAR_GrupoTerapeutico_Descripcion,
+    g.CFG_CAT_FAR_GrupoTerapeutico_Tipo, g.CFG_CAT_FAR_GrupoTerapeutico_Nivel, g.CFG_CAT_FAR_GrupoTerapeutico_UtilidadTerap,
+    g.CFG_CAT_FAR_GrupoTerapeutico_Codigo, i.CFG_CAT_FAR_Interaccion_CuadroClinico
+FROM CFG_CAT_FAR_InteraccionGrupoTerapeutico ig
+JOIN CFG_CAT_FAR_Interaccion i ON i.CFG_CAT_FAR_Interaccion_Codigo = ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo
+JOIN CFG_CAT_FAR_GrupoTerapeutico g ON g.CFG_CAT_FAR_GrupoTerapeutico_Codigo = ig.CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc;
+
+CREATE VIEW V_VistaInteraccionPrincipioActivo AS
+SELECT ip.CFG_CAT_FAR_Interaccion_Codigo, ip.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo,
+    ip.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioAlta, ip.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaAlta,
+    ip.CFG_CAT_FAR_InteraccionPrincipioActivo_UsuarioModificacion, ip.CFG_CAT_FAR_InteraccionPrincipioActivo_FechaModificacion,
+    ip.CFG_CAT_FAR_InteraccionPrincipioActivo_Modificable, ip.CFG_CAT_FAR_InteraccionPrincipioActivo_Activo,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_UsuarioAlta,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_FechaAlta, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_UsuarioModificacion,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_FechaModificacion, pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Modificable,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Activo, i.CFG_CAT_FAR_Interaccion_Activo, i.CFG_CAT_FAR_Interaccion_Modificable,
+    i.CFG_CAT_FAR_Interaccion_FechaModificacion, i.CFG_CAT_FAR_Interaccion_UsuarioModificacion, i.CFG_CAT_FAR_Interaccion_FechaAlta,
+    i.CFG_CAT_FAR_Interaccion_UsuarioAlta, i.CFG_CAT_FAR_Sugerencia_Codigo, i.CFG_CAT_FAR_InteraccionNombre_Identificador,
+    i.CFG_CAT_FAR_Temporalidad_Codigo, i.CFG_CAT_FAR_Frecuencia_Codigo, i.CFG_CAT_FAR_Gravedad_Codigo,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo AS Expr1, i.CFG_CAT_FAR_Interaccion_Codigo AS Expr2,
+    i.CFG_CAT_FAR_Interaccion_CuadroClinico
+FROM CFG_CAT_FAR_InteraccionPrincipioActivo ip
+JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = ip.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo
+JOIN CFG_CAT_FAR_Interaccion i ON i.CFG_CAT_FAR_Interaccion_Codigo = ip.CFG_CAT_FAR_Interaccion_Codigo;
+
+CREATE VIEW V_VistaPosologiaUsual AS
+SELECT u.CFG_CAT_FAR_PosologiaUsual_idpresto, u.CFG_CAT_FAR_PosologiaUsual_Cadencia, u.CFG_CAT_FAR_PosologiaUsual_UnidadCadencia,
+    u.CFG_CAT_FAR_PosologiaUsual_Dosis, u.CFG_CAT_FAR_PosologiaUsual_Dosis2, u.CFG_CAT_FAR_PosologiaUsual_Dosis3,
+    u.CFG_CAT_FAR_UnidadMedida_Codigo, u.CFG_CAT_FAR_PosologiaUsual_UsuarioAlta, u.CFG_CAT_FAR_PosologiaUsual_FechaAlta,
+    u.CFG_CAT_FAR_PosologiaUsual_UsuarioModificacion, u.CFG_CAT_FAR_PosologiaUsual_FechaModificacion,
+    u.CFG_CAT_FAR_PosologiaUsual_Modificable, u.CFG_CAT_FAR_PosologiaUsual_Activo, uc.CFG_CAT_FAR_UnidadCadencia_Descripcion,
+    um.CFG_CAT_FAR_UnidadMedida_Descripcion, t.CFG_CAT_FAR_PosologiaTipo_Descripcion
+FROM CFG_CAT_FAR_PosologiaUsual u
+LEFT JOIN CFG_CAT_FAR_UnidadCadencia uc ON uc.CFG_CAT_FAR_UnidadCadencia_Codigo = u.CFG_CAT_FAR_PosologiaUsual_UnidadCadencia
+LEFT JOIN CFG_CAT_FAR_UnidadMedida um ON um.CFG_CAT_FAR_UnidadMedida_Codigo = u.CFG_CAT_FAR_UnidadMedida_Codigo
+LEFT JOIN CFG_CAT_FAR_PosologiaLimite l ON l.CFG_CAT_FAR_PosologiaLimite_Codigo = u.CFG_CAT_FAR_PosologiaUsual_idpresto
+LEFT JOIN CFG_CAT_FAR_PosologiaTipo t ON t.CFG_CAT_FAR_PosologiaTipo_Codigo = l.CFG_CAT_FAR_PosologiaLimite_Tipo;
+
+CREATE VIEW v_VistaPosologiaLimite AS
+SELECT l.CFG_CAT_FAR_PosologiaLimite_Codigo, te.CFG_CAT_FAR_TramoEdad_DescripcionTramo, tp.CFG_CAT_FAR_TramoPeso_DescripcionTramo,
+    va.CFG_CAT_FAR_ViaAdministracion_Descripcion, l.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo, t.CFG_CAT_FAR_PosologiaTipo_Descripcion
+FROM CFG_CAT_FAR_PosologiaLimite l
+LEFT JOIN CFG_CAT_FAR_TramoEdad te ON te.CFG_CAT_FAR_TramoEdad_Id = l.CFG_CAT_FAR_TramoEdad_Id
+LEFT JOIN CFG_CAT_FAR_TramoPeso tp ON tp.CFG_CAT_FAR_TramoPeso_Id = l.CFG_CAT_FAR_TramoPeso_Id
+LEFT JOIN CFG_CAT_FAR_ViaAdministracion va ON va.CFG_CAT_FAR_ViaAdministracion_Codigo = l.CFG_CAT_FAR_ViaAdministracion_Codigo
+LEFT JOIN CFG_CAT_FAR_PosologiaTipo t ON t.CFG_CAT_FAR_PosologiaTipo_Codigo = l.CFG_CAT_FAR_PosologiaLimite_Tipo;
+
+CREATE VIEW V_VistaProducto AS
+SELECT p.CFG_CAT_FAR_Producto_Codigo, p.CFG_CAT_FAR_Producto_Descripcion, p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo,
+    p.CFG_CAT_FAR_Laboratorio_Codigo, p.CFG_CAT_FAR_GrupoTerapeutico_Codigo, p.CFG_CAT_FAR_Producto_Aportacion,
+    p.CFG_CAT_FAR_Producto_Composicion, p.CFG_CAT_FAR_Producto_UsuarioAlta, p.CFG_CAT_FAR_Producto_FechaAlta,
+    p.CFG_CAT_FAR_Producto_UsuarioModificacion, p.CFG_CAT_FAR_Producto_FechaModificacion, p.CFG_CAT_FAR_Producto_Modificable,
+    p.CFG_CAT_FAR_Producto_Activo, g.CFG_CAT_FAR_GrupoTerapeutico_Descripcion, g.CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre,
+    l.CFG_CAT_FAR_Laboratorio_Descripcion, d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF,
+    p.CFG_CAT_FAR_Producto_FamiliaLANRIRIA, p.CFG_CAT_FAR_Producto_GrupoLANRIRIA, p.CFG_CAT_FAR_Producto_SubgrupoLANRIRIA
+FROM CFG_CAT_FAR_Producto p
+LEFT JOIN CFG_CAT_FAR_GrupoTerapeutico g ON g.CFG_CAT_FAR_GrupoTerapeutico_Codigo = p.CFG_CAT_FAR_GrupoTerapeutico_Codigo
+LEFT JOIN CFG_CAT_FAR_Laboratorio l ON l.CFG_CAT_FAR_Laboratorio_Codigo = p.CFG_CAT_FAR_Laboratorio_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceutica pf ON pf.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d ON d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
+
+CREATE VIEW V_VistaProductoDetalles AS
+SELECT p.CFG_CAT_FAR_Producto_Codigo, p.CFG_CAT_FAR_Producto_Descripcion, p.CFG_CAT_FAR_Laboratorio_Codigo,
+    l.CFG_CAT_FAR_Laboratorio_Descripcion, p.CFG_CAT_FAR_GrupoTerapeutico_Codigo, g.CFG_CAT_FAR_GrupoTerapeutico_CodGrupoAtcPadre,
+    g.CFG_CAT_FAR_GrupoTerapeutico_Descripcion, p.CFG_CAT_FAR_Producto_SubgrupoLANRIRIA, p.CFG_CAT_FAR_Producto_GrupoLANRIRIA,
+    p.CFG_CAT_FAR_Producto_FamiliaLANRIRIA, p.CFG_CAT_FAR_Producto_FechaBaja, p.CFG_CAT_FAR_Producto_FechaRegistroCodigo,
+    p.CFG_CAT_FAR_Producto_FechaAltaRegistro, p.CFG_CAT_FAR_Producto_TipoEnvase, p.CFG_CAT_FAR_Producto_Activo,
+    p.CFG_CAT_FAR_Producto_Modificable, p.CFG_CAT_FAR_Producto_FechaModificacion, p.CFG_CAT_FAR_Producto_UsuarioModificacion,
+    p.CFG_CAT_FAR_Producto_FechaAlta, p.CFG_CAT_FAR_Producto_UsuarioAlta, p.CFG_CAT_FAR_Producto_Composicion,
+    p.CFG_CAT_FAR_Producto_Aportacion, p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF
+FROM CFG_CAT_FAR_Producto p
+LEFT JOIN CFG_CAT_FAR_GrupoTerapeutico g ON g.CFG_CAT_FAR_GrupoTerapeutico_Codigo = p.CFG_CAT_FAR_GrupoTerapeutico_Codigo
+LEFT JOIN CFG_CAT_FAR_Laboratorio l ON l.CFG_CAT_FAR_Laboratorio_Codigo = p.CFG_CAT_FAR_Laboratorio_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceutica pf ON pf.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo = p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo
+LEFT JOIN CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d ON d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
+
+CREATE VIEW V_VistaPresentacion_Descripcion AS
+SELECT pf.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo, pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id,
+    pf.CFG_CAT_FAR_FarmaceuticaForma_Codigo, pf.CFG_CAT_FAR_PresentacionFarmaceutica_Dosis, pf.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo,
+    pf.CFG_CAT_FAR_UnidadMedida_Codigo, pf.CFG_CAT_FAR_PresentacionFarmaceutica_ContenidoForma, pf.CFG_CAT_FAR_ProductoTipo_Codigo,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_FlagBaja, pf.CFG_CAT_FAR_PresentacionFarmaceutica_Temperatura,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_ProtegeLuz, pf.CFG_CAT_FAR_PresentacionFarmaceutica_Estupefaciente,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_Fraccionable, pf.CFG_CAT_FAR_PresentacionFarmaceutica_Extranjero,
+    pf.CFG_CAT_FAR_ViaAdministracion_Codigo, pf.CFG_CAT_FAR_PresentacionFarmaceutica_AntesMedicacion,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_Composicion, pf.CFG_CAT_FAR_PresentacionFarmaceutica_UsuarioAlta,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_FechaAlta, pf.CFG_CAT_FAR_PresentacionFarmaceutica_UsuarioModificacion,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_FechaModificacion, pf.CFG_CAT_FAR_PresentacionFarmaceutica_Modificable,
+    pf.CFG_CAT_FAR_PresentacionFarmaceutica_Activo, pf.CFG_CAT_FAR_GrupoTerapeutico_Codigo,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Codigo, d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescPFarCorta, d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_UsuarioAlta,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_FechaAlta, d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_UsuarioModificacion,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_FechaModificacion, d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Modificable,
+    d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Activo
+FROM CFG_CAT_FAR_PresentacionFarmaceutica pf
+JOIN CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion d ON d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
+
+CREATE VIEW V_VistaCompuesto AS
+SELECT c.CFG_CAT_FAR_Compuesto_Codigo, c.CFG_CAT_FAR_Producto_Codigo, c.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo,
+    c.CFG_CAT_FAR_Compuesto_Cantidad, c.CFG_CAT_FAR_UnidadMedida_Codigo, c.CFG_CAT_FAR_Compuesto_UsuarioAlta,
+    c.CFG_CAT_FAR_Compuesto_FechaAlta, c.CFG_CAT_FAR_Compuesto_UsuarioModificacion, c.CFG_CAT_FAR_Compuesto_FechaModificacion,
+    c.CFG_CAT_FAR_ViaAdministracion_Codigo, c.CFG_CAT_FAR_UnidadDosis_Codigo,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion, um.CFG_CAT_FAR_UnidadMedida_Descripcion,
+    p.CFG_CAT_FAR_Producto_Descripcion, c.CFG_CAT_FAR_Compuesto_Activo, c.CFG_CAT_FAR_Compuesto_Modificable,
+    va.CFG_CAT_FAR_ViaAdministracion_Descripcion, ud.CFG_CAT_FAR_UnidadDosis_Descripcion,
+    c.CFG_CAT_FAR_Compuesto_Excipiente, c.CFG_CAT_FAR_Compuesto_Contenido
+FROM CFG_CAT_FAR_Compuesto c
+LEFT JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = c.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo
+LEFT JOIN CFG_CAT_FAR_UnidadMedida um ON um.CFG_CAT_FAR_UnidadMedida_Codigo = c.CFG_CAT_FAR_UnidadMedida_Codigo
+LEFT JOIN CFG_CAT_FAR_Producto p ON p.CFG_CAT_FAR_Producto_Codigo = c.CFG_CAT_FAR_Producto_Codigo
+LEFT JOIN CFG_CAT_FAR_ViaAdministracion va ON va.CFG_CAT_FAR_ViaAdministracion_Codigo = c.CFG_CAT_FAR_ViaAdministracion_Codigo
+LEFT JOIN CFG_CAT_FAR_UnidadDosis ud ON ud.CFG_CAT_FAR_UnidadDosis_Codigo = c.CFG_CAT_FAR_UnidadDosis_Codigo;
+
+CREATE VIEW V_VistaMedicamentosLANRIRIAFamilias AS
+SELECT DISTINCT familia FROM V_VistaMedicamentosLANRIRIA;
+
+CREATE VIEW V_VistaMedicamentosLANRIRIAGrupos AS
+SELECT DISTINCT grupo FROM V_VistaMedicamentosLANRIRIA;
+
+CREATE VIEW V_VistaMedicamentosLANRIRIASubgrupos AS
+SELECT DISTINCT subgrupo FROM V_VistaMedicamentosLANRIRIA;
+
+CREATE VIEW V_VistaCompuestos AS
+SELECT c.CFG_CAT_FAR_Compuesto_Codigo, c.CFG_CAT_FAR_Producto_Codigo, p.CFG_CAT_FAR_Producto_Descripcion,
+    pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion
+FROM CFG_CAT_FAR_Compuesto c
+JOIN CFG_CAT_FAR_Producto p ON p.CFG_CAT_FAR_Producto_Codigo = c.CFG_CAT_FAR_Producto_Codigo
+JOIN CFG_CAT_FAR_PrincipioActivoMinisterio pa ON pa.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = c.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo;
