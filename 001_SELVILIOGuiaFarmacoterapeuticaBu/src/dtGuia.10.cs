@@ -221,8 +221,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
     {
       lnqRalnoZaDataContext db = new lnqRalnoZaDataContext();
       decimal identificador = 0;
-      // Same rule: highest dosage-form description id plus one, returned as text.
-      identificador = Convert.ToDecimal(db.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion.Max(p => p.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id)) + 1;
+      // Same rule: highest dosage-form description id plus one, compared as numbers, returned as text.
+      identificador = db.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion.Select(p => p.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id).ToList().Select(p => Convert.ToDecimal(p)).DefaultIfEmpty().Max() + 1;
       return identificador.ToString();
     }
     #endregion

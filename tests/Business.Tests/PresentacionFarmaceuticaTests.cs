@@ -34,6 +34,17 @@ namespace Business.Tests
             Assert.Equal(2, dt.GetAllPresentacionFarmaceutica().Count(p => p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == 9701 || p.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == 9702));
         }
 
+        // The description ids are text: past "9" the next one is "10", then "11", never a repeated id.
+        [Fact]
+        public void DiezDescripcionesNuevasTomanIdentificadoresDistintos()
+        {
+            dtGuia dt = new dtGuia();
+            for (int i = 0; i < 10; i++)
+                dt.InsertPresentacionFarmaceuticaDescripcion(Alta.Nuevo(new CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion
+                    { CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Codigo = "DID" + i, CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF = "PF diez " + i }));
+            Assert.Equal(10, dt.GetPresentacionFarmaceuticaDescripcionByDescripcion("PF diez").Select(d => d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id).Distinct().Count());
+        }
+
         // The page saves a presentation's active flag with the rest of its data.
         [Fact]
         public void ModificarUnaPresentacionCambiaSuEstadoActivo()
