@@ -1,5 +1,6 @@
 -- RalnoZa, users catalogue: the tables and view that lnqCFG_UsuarioDataContext maps, in SQL that SQL Server and
--- SQLite both accept. The counter procedure UpdateSYS_ContadorNext (dtCFG_Usuarios.InsertUsuarios) is SQL Server's.
+-- SQLite both accept. The counter procedure UpdateSYS_ContadorNext (dtCFG_Usuarios.InsertUsuarios) is SQL Server's,
+-- in UpdateSYS_ContadorNext.sql.
 
 CREATE TABLE CFG_Usuario (
     CFG_Usuario_Codigo NVarChar(5) NOT NULL,
@@ -49,6 +50,18 @@ CREATE TABLE CFG_UnidadAdministrativaHosixServicio (
     CFG_UnidadAdministrativa_ServicioHosix NVarChar(10) NOT NULL,
     PRIMARY KEY (CFG_UnidadAdministrativa_Nombre, CFG_UnidadAdministrativa_ServicioHosix)
 );
+
+-- The counters that UpdateSYS_ContadorNext moves on; InsertUsuarios takes each new user's code from CFG_Usuario_Codigo.
+CREATE TABLE SYS_Contador (
+    SYS_Contador_Nombre NVarChar(50) NOT NULL,
+    SYS_Contador_Descripcion NVarChar(100),
+    SYS_Contador_Obsoleto Bit NOT NULL,
+    SYS_Contador_Valor Decimal(18,0) NOT NULL,
+    PRIMARY KEY (SYS_Contador_Nombre)
+);
+
+INSERT INTO SYS_Contador (SYS_Contador_Nombre, SYS_Contador_Descripcion, SYS_Contador_Obsoleto, SYS_Contador_Valor)
+VALUES ('CFG_Usuario_Codigo', 'Código de usuario', 0, 0);
 
 -- InformacionUsuario is "Apellidos, Nombre Codigo" (63 characters at most). SQL Server joins strings with + and
 -- SQLite with ||, so it is built with REPLACE, which both have.
