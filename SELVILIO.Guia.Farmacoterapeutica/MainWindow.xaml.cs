@@ -90,7 +90,6 @@ namespace SELVILIO.Guia.Farmacoterapeutica
         private void MostrarTab(RibbonTab tab)
         {
             TabAccionesGuiaFarmacoterapeutica.Visibility = tab == TabAccionesGuiaFarmacoterapeutica ? Visibility.Visible : Visibility.Collapsed;
-            TabAccionesGenericaCerrar.Visibility = tab == TabAccionesGenericaCerrar ? Visibility.Visible : Visibility.Collapsed;
             Menu.SelectedItem = tab;
         }
     }
