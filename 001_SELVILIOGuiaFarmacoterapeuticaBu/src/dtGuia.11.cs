@@ -45,6 +45,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
             activo.CFG_CAT_FAR_Compuesto_FechaAlta = tp.CFG_CAT_FAR_Compuesto_FechaAlta;
             activo.CFG_CAT_FAR_Compuesto_UsuarioModificacion = tp.CFG_CAT_FAR_Compuesto_UsuarioModificacion;
             activo.CFG_CAT_FAR_Compuesto_FechaModificacion = tp.CFG_CAT_FAR_Compuesto_FechaModificacion;
+            activo.CFG_CAT_FAR_Compuesto_Activo = tp.CFG_CAT_FAR_Compuesto_Activo;
+            activo.CFG_CAT_FAR_Compuesto_Modificable = tp.CFG_CAT_FAR_Compuesto_Modificable;
             lnq.SubmitChanges();
         }
         public CFG_CAT_FAR_Compuesto GetCompuestoByEspecialidad(decimal CodigoProducto)

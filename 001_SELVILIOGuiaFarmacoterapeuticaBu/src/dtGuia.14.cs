@@ -21,7 +21,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
             // code on the next line then throws.
             CFG_CAT_FAR_PresentacionFarmaceutica pf = ln.CFG_CAT_FAR_PresentacionFarmaceutica.FirstOrDefault(c => c.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == codigoPF);
             string grupoTerapeutico = pf.CFG_CAT_FAR_GrupoTerapeutico_Codigo;///codigo del grupo terapeutico atc
-            List<CFG_CAT_FAR_InteraccionGrupoTerapeutico> listInteraccionGrupoTerapeutico = ln.CFG_CAT_FAR_InteraccionGrupoTerapeutico.Where(c => c.CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc == grupoTerapeutico).ToList();
+            List<CFG_CAT_FAR_InteraccionGrupoTerapeutico> listInteraccionGrupoTerapeutico = ln.CFG_CAT_FAR_InteraccionGrupoTerapeutico.Where(c => c.CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc == grupoTerapeutico && c.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Activo).ToList();
             List<CFG_CAT_FAR_Interaccion> listInteraccionCompleta = new List<CFG_CAT_FAR_Interaccion>();
             foreach (CFG_CAT_FAR_InteraccionGrupoTerapeutico obj in listInteraccionGrupoTerapeutico)
                 listInteraccionCompleta.Add(ln.CFG_CAT_FAR_Interaccion.FirstOrDefault(c => c.CFG_CAT_FAR_Interaccion_Codigo == obj.CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo));

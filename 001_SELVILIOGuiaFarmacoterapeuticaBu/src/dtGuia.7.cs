@@ -163,6 +163,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
                 entityDB.CFG_CAT_FAR_GrupoTerapeutico_UsuarioAlta = orig.CFG_CAT_FAR_GrupoTerapeutico_UsuarioAlta;
                 entityDB.CFG_CAT_FAR_GrupoTerapeutico_UsuarioModificacion = orig.CFG_CAT_FAR_GrupoTerapeutico_UsuarioModificacion;
                 entityDB.CFG_CAT_FAR_GrupoTerapeutico_Descripcion = orig.CFG_CAT_FAR_GrupoTerapeutico_Descripcion;
+                entityDB.CFG_CAT_FAR_GrupoTerapeutico_Tipo = orig.CFG_CAT_FAR_GrupoTerapeutico_Tipo;
 
                 db.SubmitChanges();
             }

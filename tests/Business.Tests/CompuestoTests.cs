@@ -46,9 +46,12 @@ namespace Business.Tests
             CFG_CAT_FAR_Compuesto clavulanico = dt.GetCompuestoByPk(9802);
             clavulanico.CFG_CAT_FAR_Compuesto_Cantidad = 62.5m;
             clavulanico.CFG_CAT_FAR_UnidadMedida_Codigo = "CO98";
+            clavulanico.CFG_CAT_FAR_Compuesto_Activo = false;
+            clavulanico.CFG_CAT_FAR_Compuesto_Modificable = false;
             dt.UpdateCompuesto(clavulanico);
             Assert.Equal(new[] { 9801m, 9802m }, Codigos(dt.GetVistaCompuestoByUnidadMedida("CO98")));
             Assert.Equal(62.5m, dt.GetVistaCompuestoByCodigo(9802).CFG_CAT_FAR_Compuesto_Cantidad);
+            Assert.Equal(new bool?[] { false, false }, new[] { dt.GetCompuestoByPk(9802).CFG_CAT_FAR_Compuesto_Activo, dt.GetCompuestoByPk(9802).CFG_CAT_FAR_Compuesto_Modificable });
         }
     }
 }

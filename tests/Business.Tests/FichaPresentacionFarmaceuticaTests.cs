@@ -58,7 +58,10 @@ namespace Business.Tests
                 dt.InsertInteraccion(Alta.Nuevo(new CFG_CAT_FAR_Interaccion { CFG_CAT_FAR_Interaccion_Codigo = codigo, CFG_CAT_FAR_Interaccion_CuadroClinico = "FD " + codigo }, codigo != 9902));
             foreach (object[] e in new[] { new object[] { 9901m, "FD99A" }, new object[] { 9902m, "FD99A" }, new object[] { 9904m, "FD99B" } })
                 dt.InsertInteraccionPrincipioActivo(Alta.Nuevo(new CFG_CAT_FAR_InteraccionPrincipioActivo { CFG_CAT_FAR_Interaccion_Codigo = (decimal)e[0], CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = (string)e[1] }));
-            dt.InsertInteraccionGrupoTerapeutic(Alta.Nuevo(new CFG_CAT_FAR_InteraccionGrupoTerapeutico { CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo = 9903, CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc = "FD991" }));
+            // The group's link to 9901 is deleted as the Grupos terapéuticos page deletes it.
+            foreach (decimal codigo in new[] { 9903m, 9901m })
+                dt.InsertInteraccionGrupoTerapeutic(Alta.Nuevo(new CFG_CAT_FAR_InteraccionGrupoTerapeutico { CFG_CAT_FAR_InteraccionGrupoTerapeutico_Codigo = codigo, CFG_CAT_FAR_InteraccionGrupoTerapeutico_CodGrupAtc = "FD991" }));
+            dt.EliminarInteraccionGrupoTerapeutico(9901, "FD991");
 
             foreach (string codigo in new[] { "FD9901", "FD9902" })
             {

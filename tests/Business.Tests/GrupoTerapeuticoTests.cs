@@ -26,9 +26,11 @@ namespace Business.Tests
             CFG_CAT_FAR_GrupoTerapeutico analgesicos = dt.GetGrupoTerapeuticoByCodGrupoAtc("G7B");
             analgesicos.CFG_CAT_FAR_GrupoTerapeutico_Descripcion = "Grupo siete: analgésicos y antipiréticos";
             analgesicos.CFG_CAT_FAR_GrupoTerapeutico_Activo = false;
+            analgesicos.CFG_CAT_FAR_GrupoTerapeutico_Tipo = 'B';
             dt.UpdateGrupoTerapeutico(analgesicos);
 
             Assert.Equal("Grupo siete: analgésicos y antipiréticos", dt.GetGrupoTerapeuticoByCodGrupoAtc("G7B").CFG_CAT_FAR_GrupoTerapeutico_Descripcion);
+            Assert.Equal('B', dt.GetGrupoTerapeuticoByCodGrupoAtc("G7B").CFG_CAT_FAR_GrupoTerapeutico_Tipo);
             Assert.Equal("G7B", dt.GetGrupoTerapeuticoByCodAtcPadre("G7").CFG_CAT_FAR_GrupoTerapeutico_Codigo);
             Assert.Null(dt.GetGrupoTerapeuticoByCodAtcPadre("G7B"));
             Assert.Equal(new[] { "G7", "G7B" }, dt.GetGrupoTerapeuticoByDescripcion("Grupo siete").Select(g => g.CFG_CAT_FAR_GrupoTerapeutico_Codigo).OrderBy(c => c));
