@@ -158,32 +158,32 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Interaccion
 		}
 
 		/// <summary>
-		/// Every key pressed in this combo calls Aceptar, not only Return. The same holds for the
+		/// Return in this combo calls Aceptar. The same holds for the
 		/// other four combo handlers.
 		/// </summary>
 		private void cmbGravedad_KeyDown(object sender, KeyEventArgs e)
 		{
-			__presente.Aceptar();
+			if (e.Key == Key.Return) __presente.Aceptar();
 		}
 
 		private void cmbFrecuencia_KeyDown(object sender, KeyEventArgs e)
 		{
-			__presente.Aceptar();
+			if (e.Key == Key.Return) __presente.Aceptar();
 		}
 
 		private void cmbInteraccion_Nombre_KeyDown(object sender, KeyEventArgs e)
 		{
-			__presente.Aceptar();
+			if (e.Key == Key.Return) __presente.Aceptar();
 		}
 
 		private void cmbTemporalidad_KeyDown(object sender, KeyEventArgs e)
 		{
-			__presente.Aceptar();
+			if (e.Key == Key.Return) __presente.Aceptar();
 		}
 
 		private void cmbSugerencia_KeyDown(object sender, KeyEventArgs e)
 		{
-			__presente.Aceptar();
+			if (e.Key == Key.Return) __presente.Aceptar();
 		}
 		/// <summary>
 		/// proteger los datos contra la edición en los contraoles del Window

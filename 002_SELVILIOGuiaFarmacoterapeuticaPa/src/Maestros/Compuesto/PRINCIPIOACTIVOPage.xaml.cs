@@ -166,21 +166,21 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
         }
 
         /// <summary>
-        /// Any key pressed in the combi runs Aceptar, not only Return.
+        /// Return in the combi runs Aceptar.
         /// </summary>
         private void cmbProducto_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) __presente.Aceptar();
         }
 
         private void cmbPrinActivo_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) __presente.Aceptar();
         }
 
         private void cmbViaAdministracion_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) __presente.Aceptar();
         }
         #endregion
         #region Estados de pantalla

@@ -162,19 +162,19 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
             __presente.Aceptar();
         }
         /// <summary>
-        /// Any key pressed in these combis, not only Return, calls Aceptar.
+        /// Return in these combis calls Aceptar.
         /// </summary>
         private void cmbPresentacionFarmaceutica_KeyDown(object sender, KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) __presente.Aceptar();
         }
         private void cmbGrupaTerapeutico_KeyDown(object sender, KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) __presente.Aceptar();
         }
         private void cmbLaboratorio_KeyDown(object sender, KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) __presente.Aceptar();
         }
         /// <summary>
         /// Función protegida: desactiva todos los controles como activoOn en un principio.
