@@ -644,7 +644,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
         #endregion
 
         /// <summary>
-        /// Pone la imagen de error de que el código no es numérico
+        /// Pone la imagen de error de que el código es numérico
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -652,12 +652,12 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
         {
 
             // Hide the marker first so it only reflects the current text. An empty box never shows
-            // it; "12" passes and "A1" or "1 2" show it.
+            // it; "12" shows it and "A1" or "1 2" pass.
             ImageCodigoNoNume.Visibility = Visibility.Collapsed;
             if (TextBoxCodigo.Text != "")
             {
                 Regex valres = new Regex(@"^[0-9]+$");
-                if (!valres.IsMatch(TextBoxCodigo.Text))
+                if (valres.IsMatch(TextBoxCodigo.Text))
                 {
                     ImageCodigoNoNume.Visibility = Visibility.Visible;
                     WpfToolTip ttip = new WpfToolTip();
@@ -670,7 +670,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
         /// <returns></returns>
         public bool codigoValido()
         {
-            // The code counts as valid only while the non-numeric marker is hidden, so this check
+            // The code counts as valid only while the numeric-code marker is hidden, so this check
             // depends on TextChanged having run for the current text.
             if (ImageCodigoNoNume.Visibility == Visibility.Visible) return false;
 
