@@ -19,7 +19,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PresentacionFarmaceuti
 
         private PresentacionFarmaceuticaDescripcionPresenter __presente = new PresentacionFarmaceuticaDescripcionPresenter();
         string _Usuario = "";
-        private string codigo;
+        private string codigo = "";
 
         #endregion Miembros Privados
         #region Constructor
@@ -157,6 +157,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PresentacionFarmaceuti
             this.TextBoxDescripcion.Text = "";
             this.TextBoxDescripcionCorta.Text = "";
             this.TextBoxCodigoNemo.Text = "";
+            codigo = "";
             // Items.Clear throws while ItemsSource is set, even after nulling; the catch keeps
             // Limpiar from failing.
             try { this.DataGridPresentacionFarmaceuticaDescripcion.ItemsSource = null; this.DataGridPresentacionFarmaceuticaDescripcion.Items.Clear(); }
