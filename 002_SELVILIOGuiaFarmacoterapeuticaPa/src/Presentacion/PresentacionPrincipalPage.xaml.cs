@@ -2040,7 +2040,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Presentacion
                 // Escape anywhere on the page returns to the initial search state.
                 if (e.Key == Key.Escape)
                 {
-                    Inicio();
+                    _presenter.Cancelar();
                 }
             }
             catch (Exception ex)
