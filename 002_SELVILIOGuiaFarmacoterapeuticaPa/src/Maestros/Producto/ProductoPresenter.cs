@@ -557,12 +557,12 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
 
         /// <summary>
         /// Returns the national code of the medicine matching the view's family, group and
-        /// subgroup. It returns -1 when that medicine has no national code, so callers must treat
+        /// subgroup. It returns -1 when there is no such medicine or no national code, so callers must treat
         /// -1 as "none".
         /// </summary>
         public int GetCodigoNacional()
         {
-            int? codigonacional = dtguia.getMedicamentoByFamiliaGrupoSubgrupo(View.Familia, View.Grupo, View.Subgrupo).codigonacional;
+            int? codigonacional = dtguia.getMedicamentoByFamiliaGrupoSubgrupo(View.Familia, View.Grupo, View.Subgrupo)?.codigonacional;
             if (codigonacional == null)
             {
                 return -1;
