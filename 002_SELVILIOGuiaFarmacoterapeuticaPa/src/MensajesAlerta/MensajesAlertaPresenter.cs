@@ -49,19 +49,20 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.MensajesAlerta
 
                     if (tipom != null)
                     {
+                        // The one-row list goes in first, as Load's Limpiar empties the form.
+                        List<CFG_CAT_FAR_Mensaje> lrack = new List<CFG_CAT_FAR_Mensaje>();
+                        lrack.Add(tipom);
+                        View.Load(lrack);
                         // The form must be filled before View.Modificable is read below, because
                         // that flag comes from the loaded message and decides whether editing is
                         // allowed.
                         View.LoadMensaje(tipom);
 
                         Estado = EstadosRegistroES.MODIFICACION;
-                        List<CFG_CAT_FAR_Mensaje> lrack = new List<CFG_CAT_FAR_Mensaje>();
-                        lrack.Add(tipom);
                         if (!View.Modificable)
                             View.NoModificable();
                         else
                             View.Modificacion();
-                        View.Load(lrack);
                         ret = true;
                     }
                     else
