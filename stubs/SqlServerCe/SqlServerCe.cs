@@ -161,6 +161,9 @@ namespace System.Data.SqlServerCe
                     else
                     { p.DbType = DbType.Double; p.Value = (double)d; }
                 }
+                // Mono.Data.Sqlite reads a text only up to its first NUL: a text holding one is kept as its UTF-8 bytes.
+                else if (p.Value is string && ((string)p.Value).IndexOf('\0') >= 0)
+                { p.DbType = DbType.Binary; p.Value = Encoding.UTF8.GetBytes((string)p.Value); }
             }
             return inner;
         }
@@ -231,7 +234,17 @@ namespace System.Data.SqlServerCe
         public override Type GetFieldType(int ordinal) { return inner.GetFieldType(ordinal); }
         public override bool IsDBNull(int ordinal) { return inner.IsDBNull(ordinal); }
 
-        public override object GetValue(int ordinal) { return inner.GetValue(ordinal); }
+        // A text kept as bytes (SqlCeCommand.Prepared) is read from them, first: once read as text, SQLite holds it as
+        // text, whose bytes Mono.Data.Sqlite refuses (InvalidCastException). A Decimal column's value comes through a
+        // double: it is read again from its text, which SQLite gives exact for an integer.
+        public override object GetValue(int ordinal)
+        {
+            if (inner.GetFieldType(ordinal) == typeof(string) && !inner.IsDBNull(ordinal))
+                try { byte[] b = new byte[inner.GetBytes(ordinal, 0, null, 0, 0)]; inner.GetBytes(ordinal, 0, b, 0, b.Length); return Encoding.UTF8.GetString(b); }
+                catch (InvalidCastException) { }
+            object v = inner.GetValue(ordinal);
+            return v is decimal ? inner.GetDecimal(ordinal) : v;
+        }
 
         public override int GetValues(object[] values)
         {
@@ -240,7 +253,7 @@ namespace System.Data.SqlServerCe
             return n;
         }
 
-        private object Raw(int ordinal) { return inner.GetValue(ordinal); }
+        private object Raw(int ordinal) { return GetValue(ordinal); }
 
         public override bool GetBoolean(int ordinal)
         {

@@ -38,6 +38,18 @@ namespace Business.Tests
             Assert.Null(dt.GetPrincipioActivoAsociacionByCodPrincipioAso("PA94B", "PA94A"));
         }
 
+        // PrincipioActivoPresenter's ALTA fills no FlagBaja (Char(1) NOT NULL): the char '\0' goes in and reads back.
+        [Fact]
+        public void UnPrincipioDadoDeAltaComoEnSuPaginaSeLee()
+        {
+            dtGuia dt = new dtGuia();
+            dt.InsertPrincipioActivoMinisterio(Alta.Nuevo(new CFG_CAT_FAR_PrincipioActivoMinisterio { CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo = "PA95A",
+                CFG_CAT_FAR_PrincipioActivoMinisterio_Descripcion = "PA cefazolina", CFG_CAT_FAR_PrincipioActivoMinisterio_Asociacion = 'N' }));
+
+            Assert.Equal('\0', dt.GetPrincipioActivoMinisterioByCodigo("PA95A").CFG_CAT_FAR_PrincipioActivoMinisterio_FlagBaja);
+            Assert.Contains(dt.GetAllPrincipioActivoMinisterio(), p => p.CFG_CAT_FAR_PrincipioActivoMinisterio_Codigo == "PA95A");
+        }
+
         // An association is keyed by both codes: the update must find it by both, as the lookup does.
         [Fact]
         public void ModificarUnaAsociacionSoloTocaLaDeSuParDeCodigos()

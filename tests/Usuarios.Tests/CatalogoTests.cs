@@ -73,6 +73,25 @@ namespace Usuarios.Tests
             Assert.Contains("M0001", Codigos(dt.GetUsuarioByActivos()));
         }
 
+        // LINQ to SQL finds the row by its original values on each update: an 18-digit Decimal(18,0) code must read back exact.
+        [Fact]
+        public void UpdateUsuario_ConservaUnCodigoDeRegistroDe18Cifras()
+        {
+            Alta(Usuario("R0001", "lpardo", "Pardo Ruiz", true, "R0001"));
+            CFG_Usuario u = dt.GetUsuarioByCodigo("R0001");
+            u.CFG_UsuarioRegistro_Codigo = 123456789012345678m;
+            dt.UpdateUsuario(u);
+
+            u.CFG_Usuario_Activa = false;
+            dt.UpdateUsuario(u);
+            dt.UpdateCodigoCorrectoUsuario("R0001", "R0002");
+
+            CFG_Usuario guardado = dt.GetUsuarioByCodigo("R0001");
+            Assert.Equal(123456789012345678m, guardado.CFG_UsuarioRegistro_Codigo);
+            Assert.Equal("R0002", guardado.CFG_Usuario_CodigoCorrecto);
+            Assert.False(guardado.CFG_Usuario_Activa);
+        }
+
         [Fact]
         public void Grupos_AltaModificacionYBusqueda()
         {
