@@ -236,14 +236,13 @@ namespace System.Data.SqlServerCe
 
         // A text kept as bytes (SqlCeCommand.Prepared) is read from them, first: once read as text, SQLite holds it as
         // text, whose bytes Mono.Data.Sqlite refuses (InvalidCastException). A Decimal column's value comes through a
-        // double: it is read again from its text, which SQLite gives exact for an integer.
+        // double: it is read from its text instead, which SQLite gives exact for an integer.
         public override object GetValue(int ordinal)
         {
             if (inner.GetFieldType(ordinal) == typeof(string) && !inner.IsDBNull(ordinal))
                 try { byte[] b = new byte[inner.GetBytes(ordinal, 0, null, 0, 0)]; inner.GetBytes(ordinal, 0, b, 0, b.Length); return Encoding.UTF8.GetString(b); }
                 catch (InvalidCastException) { }
-            object v = inner.GetValue(ordinal);
-            return v is decimal ? inner.GetDecimal(ordinal) : v;
+            return inner.GetFieldType(ordinal) == typeof(decimal) && !inner.IsDBNull(ordinal) ? inner.GetDecimal(ordinal) : inner.GetValue(ordinal);
         }
 
         public override int GetValues(object[] values)
