@@ -176,7 +176,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
       // replaces the stored value with that unset value.
       db.SubmitChanges();
       } catch(Exception ex)
-      {}
+      { throw; }
     }
     public List<CFG_CAT_FAR_PosologiaLimite> GetAllPosologiaLimite()
     {
