@@ -47,9 +47,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
                                     var descPFStr = descPF.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF;
                                     // Only the first product linked to the presentation code is
                                     // used. Any other products sharing that code are ignored. If
-                                    // no product exists, the next line throws.
+                                    // no product exists, the product description is empty.
                                     var prod = db.CFG_CAT_FAR_Producto.Where(c => c.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == farma.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo).FirstOrDefault();
-                                    var descProdStr = prod.CFG_CAT_FAR_Producto_Descripcion;
+                                    var descProdStr = prod != null ? prod.CFG_CAT_FAR_Producto_Descripcion : string.Empty;
                                     // SortedList.Add throws ArgumentException if the same
                                     // presentation code is added twice, so each code must come
                                     // from only one active description match. The result is
@@ -80,9 +80,10 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
                 var id = pf.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
                 var descPF = db.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion.
                     Where(c => c.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id == id).FirstOrDefault();
-                // This takes the first product for the code and dereferences it directly. The
-                // presentation must have at least one product.
-                var descProd = db.CFG_CAT_FAR_Producto.Where(c => c.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == codigoPF).FirstOrDefault().CFG_CAT_FAR_Producto_Descripcion;
+                // This takes the first product for the code. If the presentation has no
+                // product, the product description is empty.
+                var prodPF = db.CFG_CAT_FAR_Producto.Where(c => c.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == codigoPF).FirstOrDefault();
+                var descProd = prodPF != null ? prodPF.CFG_CAT_FAR_Producto_Descripcion : string.Empty;
                 retn.Add(codigoPF, new KeyValuePair<string, string>(descPF.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF, descProd));
             }
             return retn;
