@@ -120,6 +120,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
             }
             catch (Exception)
             {
+                throw;
             }
             
             return result;
