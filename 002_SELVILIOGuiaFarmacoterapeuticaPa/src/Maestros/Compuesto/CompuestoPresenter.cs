@@ -88,9 +88,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
                         if (!View.Modificable) View.NoModificable();
                         else View.Modificacion();
                         View.Load(lista);
-                        // Runs after NoModificable too, so the editable layout is applied even to
-                        // records flagged as not modifiable.
-                        View.Modificacion();
+                        // Reapplies the layout that matches the Modificable flag after the grid
+                        // is loaded.
+                        if (!View.Modificable) View.NoModificable(); else View.Modificacion();
                         s = true;
                     }
                     else
