@@ -74,10 +74,10 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.FarmaceuticaForma
                         if (!View.Modificable) View.NoModificable();
                         else View.Modificacion();
                         View.Load(lxx);
-                        // This call runs unconditionally after the branch above, so any screen
-                        // state that NoModificable set up is passed through Modificacion
-                        // afterwards.
-                        View.Modificacion();
+                        // The layout is chosen again from the Modificable flag after loading the
+                        // grid, so a read-only record keeps the NoModificable layout.
+                        if (!View.Modificable) View.NoModificable();
+                        else View.Modificacion();
                         s = true;
                     }
                     else
