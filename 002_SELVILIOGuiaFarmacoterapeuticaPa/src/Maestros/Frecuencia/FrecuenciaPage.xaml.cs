@@ -126,7 +126,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Frecuencia
         {
             if ((e.Key == Key.Return))
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(sender, e);
             }
         }
 
