@@ -66,15 +66,18 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Frecuencia
                     List<CFG_CAT_FAR_Frecuencia> listFrec = new List<CFG_CAT_FAR_Frecuencia>();
                     listFrec.Add(frecuencia);
                     // Picks the view mode from the Modificable flag just loaded into the form.
+                    bool modificable = View.Modificable;
                     if (!View.Modificable)
                         View.NoModificable();
                     else
                         View.Modificacion();
                     // View.Load calls Limpiar, which clears the form, and the single item is then
-                    // reselected. The following Modificacion call replaces the NoModificable mode
-                    // chosen above.
+                    // reselected. The mode chosen above is applied again afterwards.
                     View.Load(listFrec);
-                    View.Modificacion();
+                    if (!modificable)
+                        View.NoModificable();
+                    else
+                        View.Modificacion();
                     busquedaencontrada = true;
                     return busquedaencontrada;
                 }
