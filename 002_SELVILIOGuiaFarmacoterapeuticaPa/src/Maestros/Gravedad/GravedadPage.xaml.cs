@@ -138,7 +138,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Gravedad
         {
             if (e.Key == Key.Return)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(sender, e);
             }
         }
 
