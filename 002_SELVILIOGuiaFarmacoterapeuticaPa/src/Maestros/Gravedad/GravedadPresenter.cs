@@ -82,15 +82,16 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Gravedad
                         _Estado = EstadosRegistroES.MODIFICACION;
                         List<CFG_CAT_FAR_Gravedad> grav_far = new List<CFG_CAT_FAR_Gravedad>();
                         grav_far.Add(gravedad);
-                        // Records flagged as not modifiable open locked, but the unconditional
-                        // Modificacion call a few lines below runs afterwards in either case.
+                        // Records flagged as not modifiable open locked, and the Modificacion
+                        // call a few lines below runs only for modifiable records.
                         if (View.Modificable == false)
                             View.NoModificable();
                         else View.Modificacion();
                         // The grid is reloaded with just the matching record, so it shows a single
                         // row.
                         View.Load(grav_far);
-                        View.Modificacion();
+                        if (View.Modificable != false)
+                            View.Modificacion();
                         encontrado = true;
                     }
                     else
