@@ -103,9 +103,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico
                         }
 
                         View.Load(list);
-                        // Called after the branch above, so a non-modifiable group ends up in
-                        // Modificacion mode as well.
-                        View.Modificacion();
+                        // Called after the branch above, and only for a modifiable group.
+                        if (View.Modificable) View.Modificacion();
                         respuesta = true;
                     }
                     else
@@ -166,7 +165,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico
                         }
 
                         View.Load(list);
-                        View.Modificacion();
+                        if (View.Modificable) View.Modificacion();
                         respuesta = true;
                     }
                     else
@@ -302,9 +301,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico
                         {
                             View.Inicio();
                             _Estado = EstadosRegistroES.INICIO;
+                            listinterac.Clear();
                         }
-
-                        listinterac.Clear();
 
                         break;
 
