@@ -110,11 +110,11 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
         }
         private void TextBoxCodigo_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            // Return in the code box runs Aceptar directly, the same path as the Aceptar button
-            // but without its error message.
+            // Return in the code box runs the same path as the Aceptar button, including its
+            // error message.
             if (e.Key == Key.Return)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(sender, e);
             }
         }
         private void TextBoxDescripcion_PreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
