@@ -61,8 +61,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
                         _Estado = EstadosRegistroES.MODIFICACION;
                         List<CFG_CAT_FAR_IndicacionMin> res2 = new List<CFG_CAT_FAR_IndicacionMin>();
                         res2.Add(tramo);
-                        // Whichever mode is chosen here, Modificacion is called again after
-                        // loading the grid, so the final mode is always the editable one.
+                        // The mode is chosen here and again after loading the grid, both times
+                        // from the record's modifiable flag.
                         if (!View.Modificable)
                             View.NoModificable();
                         else
@@ -70,7 +70,10 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
                         // Loading a single record selects it in the grid, which triggers
                         // GridSeleccionado and another load of the same record.
                         View.Load(res2);
-                        View.Modificacion();
+                        if (!View.Modificable)
+                            View.NoModificable();
+                        else
+                            View.Modificacion();
                         res = true;
                     }
                     else
