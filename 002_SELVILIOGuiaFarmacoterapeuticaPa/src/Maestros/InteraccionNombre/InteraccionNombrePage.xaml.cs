@@ -162,7 +162,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
                 // and save depending on state.
                 case Key.Return:
 
-                    _presenter.Aceptar();
+                    btnAceptar_Click(null, null);
 
                     break;
 
