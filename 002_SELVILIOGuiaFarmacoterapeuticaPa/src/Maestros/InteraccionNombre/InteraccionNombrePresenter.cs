@@ -98,7 +98,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.InteraccionNombre
                     View.Load(lista);
 
                     View.LoadCamposInteraccion(cfg);
-                    View.Modificacion();
+                    if (!View.Modificable) View.NoModificable(); else View.Modificacion();
                     resultado = true;
                 }
                 else { resultado = false;}
