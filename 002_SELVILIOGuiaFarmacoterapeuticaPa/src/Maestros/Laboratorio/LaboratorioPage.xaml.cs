@@ -509,7 +509,10 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
                 // The selection also changes to null whenever the grid is cleared or rebound, and
                 // there is nothing to load then.
                 if(DataGridLaboratorio.SelectedItem==null)
+                {
+                    this.Cursor = System.Windows.Input.Cursors.Arrow;
                     return;
+                }
 
                 TextBoxCodigo.Text = ((CFG_CAT_FAR_Laboratorio)this.DataGridLaboratorio.SelectedItem).CFG_CAT_FAR_Laboratorio_Codigo.ToString();
                 // The code box is filled first, so the presenter can read the selected code
