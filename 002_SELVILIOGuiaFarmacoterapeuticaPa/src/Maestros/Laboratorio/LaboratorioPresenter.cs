@@ -68,15 +68,18 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
                         List<CFG_CAT_FAR_Laboratorio> via = new List<CFG_CAT_FAR_Laboratorio>();
                         via.Add(lab);
 
-                        // View.Modificacion() is called again after View.Load, so a record marked
-                        // not modifiable ends in modification mode whatever this branch chose.
+                        // The mode is applied again after View.Load, following the record's
+                        // Modificable flag.
                         if (!View.Modificable)
                             View.NoModificable();
                         else
                             View.Modificacion();
 
                         View.Load(via);
-                        View.Modificacion();
+                        if (!View.Modificable)
+                            View.NoModificable();
+                        else
+                            View.Modificacion();
                         estado = true;
                     }
                     else
