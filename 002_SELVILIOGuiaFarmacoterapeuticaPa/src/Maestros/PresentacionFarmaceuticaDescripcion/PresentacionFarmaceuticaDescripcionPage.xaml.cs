@@ -118,7 +118,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PresentacionFarmaceuti
             // Enter on the code saves directly, covering the case where an existing code moved the
             // screen into modification.
             if (e.Key == Key.Return) //Es por si ha pasado a la modificacion por que ya existiese el codigo
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
         }
 
         private void TextBoxDescripcion_PreviewKeyDown(object sender, KeyEventArgs e)
