@@ -60,14 +60,17 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PresentacionFarmaceuti
                     List<CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion> lista = new List<CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion>();
                     lista.Add(elemento);
                     
-                    // A record marked non-modifiable opens read-only. The Modificacion call after
-                    // Load still runs in both cases and sets the form to edit mode last.
+                    // A record marked non-modifiable opens read-only. The mode is applied again
+                    // after Load, so it is the last one set on the form.
                     if (!View.Modificable)
                         View.NoModificable();
                     else
                         View.Modificacion();
                     View.Load(lista);
-                    View.Modificacion();
+                    if (!View.Modificable)
+                        View.NoModificable();
+                    else
+                        View.Modificacion();
                     ok = true;
                 }
                 else
