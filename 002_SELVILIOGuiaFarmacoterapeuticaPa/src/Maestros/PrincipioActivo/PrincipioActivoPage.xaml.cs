@@ -138,7 +138,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
         {
             if (e.Key == System.Windows.Input.Key.Return)
             {
-                _presenter.Aceptar();
+                btnAceptar_Click(null, null);
             }
         }
 
