@@ -88,7 +88,6 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PrincipioActivo
                         if (View.Modificable == false) View.NoModificable();
                         else View.Modificacion();
                         View.Load(listresultado);
-                        View.Modificacion();
                         retorno = true;
                     }
                     else//no encuente ningún resultado 
