@@ -122,7 +122,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
                         else
                             View.Modificacion();
                         View.Load(medicamentos);
-                        View.Modificacion();
+                        if (View.Modificable)
+                            View.Modificacion();
                         encontrado = true;
                     }
                 }
@@ -420,13 +421,14 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
         }
 
         /// <summary>
-        /// Puts the presenter into MODIFICACION for the product with the current code. View.Codigo
-        /// must already hold a value.
+        /// Puts the presenter into MODIFICACION for the product with the current code, when
+        /// View.Codigo holds a value.
         /// </summary>
         public void Modificar()
         {
             List<CFG_CAT_FAR_Producto> medicamento = new List<CFG_CAT_FAR_Producto>();
-            medicamento.Add(dtguia.GetProductoByPk(View.Codigo.Value));
+            if (View.Codigo != null)
+                medicamento.Add(dtguia.GetProductoByPk(View.Codigo.Value));
             _Estado = EstadosRegistroES.MODIFICACION;
             if (!View.Modificable)
                 View.NoModificable();
