@@ -131,7 +131,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.ProductoTipo
             // Enter in the code box confirms the form, while Enter in the description box runs a
             // search.
             if (e.Key == Key.Return)
-                Presente.Aceptar();
+                ButtonAceptar_Click(null, null);
         }
 
         private void TextBoxDescripcion_PreviewKeyDown(object sender, KeyEventArgs e)
