@@ -142,7 +142,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Sugerencia
         {
             if (e.Key == Key.Enter)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
             }
         }
         private void TextBoxDescripcion_PreviewKeyDown(object sender, KeyEventArgs e)
