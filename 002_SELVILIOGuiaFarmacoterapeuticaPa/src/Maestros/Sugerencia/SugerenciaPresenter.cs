@@ -75,7 +75,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Sugerencia
                         if (!View.Modificable) View.NoModificable();
                         else View.Modificacion();
                         View.Load(Lsugerencia);
-                        View.Modificacion();
+                        if (!View.Modificable) View.NoModificable();
+                        else View.Modificacion();
                         result = true;
 
                     }
