@@ -120,7 +120,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Temporalidad {
             {
                 // Return in the code box saves through Aceptar, while Return in the description
                 // box runs a description search instead.
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
             }
         }
         //Búsqueda
