@@ -113,8 +113,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
             }
             catch(Exception se)
             {
-                // Errors from Aceptar reach the user only through the button path. The Enter key
-                // in TextBoxCodigo calls Aceptar without this catch.
+                // Errors from Aceptar reach the user through this handler. The Enter key in
+                // TextBoxCodigo also goes through it.
                 MessageBox.Show("No se ha podido registrar en BD." + se.Message ,"error de escritura", MessageBoxButton.OK, MessageBoxImage.Asterisk);
             }
             finally
@@ -191,7 +191,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
         {
             if (e.Key == Key.Return)
             {
-                _presenter.Aceptar();
+                btnAceptar_Click(null, null);
             }
         }
 
