@@ -88,13 +88,15 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Teratogenia
                         _Estado = EstadosRegistroES.MODIFICACION;
                         List<CFG_CAT_FAR_Teratogenia> tera_far = new List<CFG_CAT_FAR_Teratogenia>();
                         tera_far.Add(teratogenia);
-                        // The lock decision is made here, and then Modificacion is called again
-                        // unconditionally after the grid is loaded.
+                        // The lock decision is made here, and made again the same way after the
+                        // grid is loaded.
                         if (View.Modificable == false)
                             View.NoModificable();
                         else View.Modificacion();
                         View.Load(tera_far);
-                        View.Modificacion();
+                        if (View.Modificable == false)
+                            View.NoModificable();
+                        else View.Modificacion();
                         encontrado = true;
                     }
                     else
