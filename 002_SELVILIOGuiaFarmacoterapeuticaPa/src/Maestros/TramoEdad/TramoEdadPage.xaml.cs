@@ -120,14 +120,13 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoEdad
         }
 
         /// <summary>
-        /// Enter in the code box runs the same accept action as the Aceptar button, but without its
-        /// wait cursor or error message.
+        /// Enter in the code box runs the Aceptar button's handler.
         /// </summary>
         private void TextBoxCodigo_PreviewKeyDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Return)
             {
-                _presenter.Aceptar();
+                btnAceptar_Click(null, null);
             }
         }
 
