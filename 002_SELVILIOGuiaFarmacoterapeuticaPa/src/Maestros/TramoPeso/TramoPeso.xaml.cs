@@ -163,7 +163,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoPeso
         {
             if (e.Key == Key.Return)
             {
-                _presenter.Aceptar();
+                btnAceptar_Click(sender, null);
             }
             
         }
