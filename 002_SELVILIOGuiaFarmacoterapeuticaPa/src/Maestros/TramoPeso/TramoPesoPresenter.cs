@@ -111,7 +111,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoPeso
 
 
                             View.Load(listaTramo);
-                            View.Modificacion();
+                            if (!View.Modificable) View.NoModificable();
+                            else View.Modificacion();
                             encontrado = true;
                         }
                     }
