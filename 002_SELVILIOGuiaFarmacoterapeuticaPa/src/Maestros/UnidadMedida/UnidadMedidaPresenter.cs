@@ -55,9 +55,12 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.UnidadMedida
                     else
                         View.Modificacion();
                     View.Load(UnidadesMedida);
-                    // Runs after the branch above, so edit mode is applied even when NoModificable
-                    // was chosen.
-                    View.Modificacion();
+                    // Reapplied after loading the grid, following the same Modificable rule as the
+                    // branch above.
+                    if (!View.Modificable)
+                        View.NoModificable();
+                    else
+                        View.Modificacion();
                     b = true;
                 }
                 else
