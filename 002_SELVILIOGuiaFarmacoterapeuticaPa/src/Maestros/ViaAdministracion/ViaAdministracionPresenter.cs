@@ -71,14 +71,17 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.ViaAdministracion
                         _Estado = EstadosRegistroES.MODIFICACION;
                         List<CFG_CAT_FAR_ViaAdministracion> viasAdministracion = new List<CFG_CAT_FAR_ViaAdministracion>();
                         viasAdministracion.Add(viaAdministracion);
-                        // Reads the Modificable flag just loaded from the record. Modificacion is
-                        // called again after Load, so edit mode ends up applied either way.
+                        // Reads the Modificable flag just loaded from the record. The mode is
+                        // applied again after Load from the same flag.
                         if (!View.Modificable)
                             View.NoModificable();
                         else
                             View.Modificacion();
                         View.Load(viasAdministracion);
-                        View.Modificacion();
+                        if (!View.Modificable)
+                            View.NoModificable();
+                        else
+                            View.Modificacion();
                         b = true;
                     }
                     else
