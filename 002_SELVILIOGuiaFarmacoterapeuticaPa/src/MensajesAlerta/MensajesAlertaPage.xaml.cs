@@ -123,7 +123,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.MensajesAlerta
         {
             if (e.Key == Key.Enter)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
             }
         }
 
