@@ -1622,8 +1622,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Presentacion
             try
             {
                 this.Cursor = Cursors.Wait;
-                // There is no clearing here. An empty list leaves whatever the product grid
-                // already showed.
+                // Clears first so an empty list does not leave the previous products shown.
+                LimpiarProducto();
+                codigoProductoSeleccionado = null;
                 if (prod.Count != 0)
                 {
                     wpfDataGridProducto.ItemsSource = prod;
@@ -1958,6 +1959,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Presentacion
                 wpfTextBoxCaracteristicasEfectoocasional.Text = "";
                 wpfTextBoxCaracteristicasEfectoraro.Text = "";
                 wpfTextBoxCaracteristicasPrecauciones.Text = "";
+                cmbCaracteristicasTeratogenia.SelectedValue = null;
             }
         }
         #endregion
