@@ -114,9 +114,10 @@ namespace SELVILIO.WPFControls.Controls.Basic.Combi
                     Type Activos_Tipo = _ItemSourceActivos.GetType().GetGenericArguments()[0];
            
                     MethodInfo mi = this.GetType().GetMethod("ShowDialog", BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(Activos_Tipo);
-                    // ShowDialog takes List<T>, so any other generic source type, such as an
-                    // IQueryable, makes Invoke throw.
-                    object o = mi.Invoke(this, new object[] { _ItemSourceActivos });
+                    // ShowDialog takes List<T>, so the source is first copied into a List<T>
+                    // through CastToList.
+                    object lista = this.GetType().GetMethod("CastToList", BindingFlags.NonPublic | BindingFlags.Instance).MakeGenericMethod(Activos_Tipo).Invoke(this, new object[] { _ItemSourceActivos });
+                    object o = mi.Invoke(this, new object[] { lista });
                         
                     if (o != null) SetSelectedItem(o);
                 }
@@ -244,11 +245,12 @@ namespace SELVILIO.WPFControls.Controls.Basic.Combi
         private void SetSelectedValue(string svalue, bool BuscarTodo)
         {
             // Clearing happens before the lookup, so an unmatched code leaves both boxes empty and
-            // SelectedValue null without raising SelectedValue_Changed.
+            // SelectedValue null, raising SelectedValue_Changed if a value was selected before.
             if (_RecargarActivosSiempre) _ItemSourceActivos = null;
 
             txtDescripcion.Text = "";
             txtCodigo.Text = "";
+            string _SelectedValueBefore = _SelectedValue;
             _SelectedValue = null;
             _SelectedItem = null;
             object o = null;
@@ -302,7 +304,11 @@ namespace SELVILIO.WPFControls.Controls.Basic.Combi
             }
 
             if(o!=null)
+            {
+                _SelectedValue = _SelectedValueBefore;
                 SetSelectedItem(o);
+            }
+            else if (_SelectedValueBefore != null) OnSelectedValue_Changed();
         }
 
         /// <summary>
