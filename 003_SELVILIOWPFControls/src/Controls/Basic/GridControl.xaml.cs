@@ -239,6 +239,7 @@ namespace SELVILIO.WPFControls.Controls.Basic
         {
             // Both tables are recreated on every Load. Hashtable.Add throws if two fields share
             // the same Campo.
+            PanelFiltros.Children.Clear();
             _CamposHash = new Hashtable();
             _Controles = new Hashtable();
 
@@ -425,14 +426,18 @@ namespace SELVILIO.WPFControls.Controls.Basic
                                     // count, so each text and value stay paired. For example, "
                                     // WHERE Nombre LIKE {0} AND Id = {1}" goes with "%ana%" and 5.
                                     campos += propiedad.Name + " = {" + parametros.Count + "}";
-                                    // The comma becomes a dot and the value is parsed in the
-                                    // invariant culture, so "3,5" becomes 3.5.
-                                    parametros.Add(Decimal.Parse(valor.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture));
+                                    // The value is parsed in the current culture, the same way it
+                                    // was checked above.
+                                    parametros.Add(Decimal.Parse(valor));
                                     break;
                                 case TiposCampos.TEXTO:
                                     campos += propiedad.Name + " LIKE {" + parametros.Count + "}";
                                     // The % wildcards on both sides make this a substring match.
                                     parametros.Add("%" + valor + "%");
+                                    break;
+                                case TiposCampos.BIT:
+                                    campos += propiedad.Name + " = {" + parametros.Count + "}";
+                                    parametros.Add(valor);
                                     break;
                                 case TiposCampos.FECHA:
                                     campos += propiedad.Name + " = {" + parametros.Count + "}";
@@ -661,9 +666,14 @@ namespace SELVILIO.WPFControls.Controls.Basic
                                 if (binding.Path.Path!="")
                                 {
                                     PropertyInfo property = instance.GetType().GetProperty(binding.Path.Path);
-                                    // The cell text is assigned as a string. Properties of any
-                                    // other type reject it.
-                                    if (property != null) property.SetValue(instance, valorCelda, null);
+                                    // The cell text is converted to the property's type before it
+                                    // is assigned. A blank cell gives null where the type allows it.
+                                    if (property != null)
+                                    {
+                                        object valorConvertido = valorCelda;
+                                        if (property.PropertyType != typeof(string)) valorConvertido = (String.IsNullOrEmpty(valorCelda) && IsNullable(property.PropertyType)) ? null : Convert.ChangeType(valorCelda, GetCoreType(property.PropertyType));
+                                        property.SetValue(instance, valorConvertido, null);
+                                    }
                                 }
                             }
                             contador++;                            
@@ -730,9 +740,9 @@ namespace SELVILIO.WPFControls.Controls.Basic
                 // ToList copies the sorted items into a new list, so ItemSource is swapped rather
                 // than sorted in place.
                 if (Direccion == ListSortDirection.Ascending)
-                    ItemSource = Enumerable.ToList(Enumerable.OrderBy(((IEnumerable<T>)ItemSource), x => prop.GetValue(x, null)));
+                    ItemSource = Enumerable.ToList(Enumerable.OrderBy(((IEnumerable)ItemSource).Cast<T>(), x => prop.GetValue(x, null)));
                 else
-                    ItemSource = Enumerable.ToList(Enumerable.OrderByDescending(((IEnumerable<T>)ItemSource), x => prop.GetValue(x, null)));
+                    ItemSource = Enumerable.ToList(Enumerable.OrderByDescending(((IEnumerable)ItemSource).Cast<T>(), x => prop.GetValue(x, null)));
             }
         }
 
@@ -743,6 +753,7 @@ namespace SELVILIO.WPFControls.Controls.Basic
             ShowProgress();
             try
             {
+            System.IO.File.Delete(@"C:\prueba.xls");
             string html = "<html><head></head><body><table>";
             System.Collections.Generic.List<string> _headers = new List<string>();
             _headers.Clear();
@@ -774,8 +785,8 @@ namespace SELVILIO.WPFControls.Controls.Basic
             foreach (T dataitem in (IEnumerable)ItemSource)
             {
                 // The text built so far is appended on each pass, so the table opening goes out
-                // with the first row. Whatever the file already holds is kept and the new table is
-                // added after it.
+                // with the first row. The file is emptied when the export starts, so only the new
+                // table is kept.
                 System.IO.File.AppendAllText(@"C:\prueba.xls",html,Encoding.Default);
                 html=  "";               
                 columna = 0;
