@@ -89,7 +89,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
       try { 
       ls = db.V_VistaProducto.ToList();
       }
-      catch (Exception ex) { }
+      catch (Exception ex) { throw; }
       return ls;
     }
 

@@ -109,14 +109,13 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa
         {
             List<V_VistaCompuesto> listaComp = new List<V_VistaCompuesto>();
             lnqRalnoZaDataContext lnq = new lnqRalnoZaDataContext();
-            // A failed query is swallowed here, so callers get an empty list and cannot tell an
-            // error apart from a view with no rows.
             try
             {
                 listaComp = lnq.V_VistaCompuesto.ToList();
             }
             catch (Exception)
             {
+                throw;
             }
             return listaComp;
         }
