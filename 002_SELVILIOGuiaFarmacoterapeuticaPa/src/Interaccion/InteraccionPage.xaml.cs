@@ -143,7 +143,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Interaccion
 			if (e.Key == Key.Return)
 			{
 				//Botón Aceptar
-				__presente.Aceptar();
+				ButtonAceptar_Click(null, null);
 			}
 		}
 
@@ -163,27 +163,27 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Interaccion
 		/// </summary>
 		private void cmbGravedad_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.Key == Key.Return) __presente.Aceptar();
+			if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
 		}
 
 		private void cmbFrecuencia_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.Key == Key.Return) __presente.Aceptar();
+			if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
 		}
 
 		private void cmbInteraccion_Nombre_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.Key == Key.Return) __presente.Aceptar();
+			if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
 		}
 
 		private void cmbTemporalidad_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.Key == Key.Return) __presente.Aceptar();
+			if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
 		}
 
 		private void cmbSugerencia_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.Key == Key.Return) __presente.Aceptar();
+			if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
 		}
 		/// <summary>
 		/// proteger los datos contra la edición en los contraoles del Window

@@ -161,7 +161,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
             // trigger.
             if (e.Key == Key.Return)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
             }
         }
 
@@ -170,17 +170,17 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Compuesto
         /// </summary>
         private void cmbProducto_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            if (e.Key == Key.Return) __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
 
         private void cmbPrinActivo_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            if (e.Key == Key.Return) __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
 
         private void cmbViaAdministracion_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            if (e.Key == Key.Return) __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
         #endregion
         #region Estados de pantalla

@@ -139,7 +139,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
         {
             if (e.Key == Key.Return)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
             }
         }
         private void TextBoxDescripcion_PreviewKeyDown(object sender, KeyEventArgs e)

@@ -147,7 +147,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
             // saves depending on the current state.
             if (e.Key == Key.Return)
             {
-                __presente.Aceptar();
+                ButtonAceptar_Click(null, null);
             }
         }
         private void TextBoxDescripcion_PreviewKeyDown(object sender, KeyEventArgs e)
@@ -166,15 +166,15 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
         /// </summary>
         private void cmbPresentacionFarmaceutica_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Return) __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
         private void cmbGrupaTerapeutico_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Return) __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
         private void cmbLaboratorio_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Return) __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
         /// <summary>
         /// Función protegida: desactiva todos los controles como activoOn en un principio.
