@@ -377,7 +377,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Frecuencia
                 __presente.GridSeleccionado();
             }
             catch { }
-            this.Cursor = System.Windows.Input.Cursors.Arrow;
+            finally { this.Cursor = System.Windows.Input.Cursors.Arrow; }
         }
 
         #region IMVPPage Members

@@ -398,7 +398,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Gravedad
             {
 
             }
-            this.Cursor = Cursors.Arrow;
+            finally { this.Cursor = Cursors.Arrow; }
         }
 
         public string MenuName

@@ -360,9 +360,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
             }
 
             catch { }
-            // The cursor is reset here instead of in a finally, so the early return on a null
-            // selection leaves the wait cursor set.
-            this.Cursor = Cursors.Arrow;
+            // The cursor is reset in a finally, so the early return on a null selection restores
+            // it too.
+            finally { this.Cursor = Cursors.Arrow; }
         }
 
         public string MenuName

@@ -470,7 +470,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.PresentacionFarmaceuti
             catch
             {
             }
-            Cursor = Cursors.Arrow;
+            finally { Cursor = Cursors.Arrow; }
         }
 
         #endregion Evento

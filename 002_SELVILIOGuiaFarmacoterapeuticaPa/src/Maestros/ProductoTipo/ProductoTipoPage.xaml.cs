@@ -395,7 +395,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.ProductoTipo
              catch
              {
              }
-             this.Cursor = Cursors.Arrow;
+             finally { this.Cursor = Cursors.Arrow; }
         }
         //Funcionalidad del RIBBONCONTROL
         public string MenuName

@@ -439,7 +439,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Sugerencia
                 
             }
 
-            Cursor = Cursors.Arrow;
+            finally { Cursor = Cursors.Arrow; }
         }
 
      
