@@ -113,5 +113,14 @@ namespace Business.Tests
             Assert.Equal(new[] { 9901m, 9902m }, dt.GetCompuestosDeProductosPF(9901).Select(c => c.CFG_CAT_FAR_Compuesto_Codigo).OrderBy(c => c));
             Assert.Equal(new[] { "FD9", "FD99", "FD991" }, dt.GetArbolGrupoTerapéuticoDeProducto(9901).Select(g => g.CFG_CAT_FAR_GrupoTerapeutico_Codigo));
         }
+
+        // A presentation with no product yet is found with an empty product description.
+        [Fact]
+        public void UnaPresentacionSinProductosSeEncuentra()
+        {
+            dt.InsertPresentacionFarmaceutica(Alta.Presentacion(dt, 9905, "FD sin productos"));
+            Assert.Equal("", dt.GetPFByDescripcion("FD sin productos")[9905].Value);
+            Assert.Equal("", dt.GetPFByCodigo(9905)[9905].Value);
+        }
     }
 }

@@ -54,6 +54,8 @@ namespace Business.Tests
             Assert.Equal(200m, dt.GetVistaPosologiaUsualByCodigoPF("PO9502").CFG_CAT_FAR_PosologiaUsual_Dosis);
             Assert.Equal(2, dt.GetAllPosologiaUsual().Count(p => p.CFG_CAT_FAR_PosologiaUsual_idpresto.StartsWith("PO95")));
             Assert.Equal(2, dt.GetAllPosologiaLimite().Count(p => p.CFG_CAT_FAR_PosologiaLimite_Codigo.StartsWith("PO95")));
+            // An update of a limit that is not stored fails instead of passing for saved.
+            Assert.ThrowsAny<Exception>(() => dt.UpdatePosologiaLimite(new CFG_CAT_FAR_PosologiaLimite { CFG_CAT_FAR_PosologiaLimite_Codigo = "PO9599" }));
         }
     }
 }
