@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Business.Tests
 {
-    // The small type catalogues of dtGuia.15 and .16: medication, cadence, cadence unit, temperature and contribution types.
+    // The small type catalogues of dtGuia.VistasDePresentacionYTiposDeMedicacion and dtGuia.TiposYMedicamentosLANRIRIA: medication, cadence, cadence unit, temperature and contribution types.
     [Collection("BaseDatos")]
     public class TiposTests
     {
