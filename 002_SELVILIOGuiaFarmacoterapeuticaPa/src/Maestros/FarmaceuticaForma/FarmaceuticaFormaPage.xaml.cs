@@ -11,7 +11,7 @@ using SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa;
 namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.FarmaceuticaForma
 {
     /// <summary>
-    /// Interacción lógica para FarmaceuticaForma.xaml
+    /// Interacción lógica para FarmaceuticaFormaPage.xaml
     /// </summary>
     public partial class FarmaceuticaFormaPage : Page, FarmaceuticaFormaInterface, IMVPPage
     {
