@@ -45,18 +45,18 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.MensajesAlerta
                 {
                     // An exact code lookup yields at most one message, so the grid is reloaded
                     // with a one-item list holding just that result.
-                    CFG_CAT_FAR_Mensaje tipom = dtguia.GetMensajeByCodMensaje(View.Codigo); 
+                    CFG_CAT_FAR_Mensaje mensaje = dtguia.GetMensajeByCodMensaje(View.Codigo); 
 
-                    if (tipom != null)
+                    if (mensaje != null)
                     {
                         // The one-row list goes in first, as Load's Limpiar empties the form.
-                        List<CFG_CAT_FAR_Mensaje> lrack = new List<CFG_CAT_FAR_Mensaje>();
-                        lrack.Add(tipom);
-                        View.Load(lrack);
+                        List<CFG_CAT_FAR_Mensaje> mensajes = new List<CFG_CAT_FAR_Mensaje>();
+                        mensajes.Add(mensaje);
+                        View.Load(mensajes);
                         // The form must be filled before View.Modificable is read below, because
                         // that flag comes from the loaded message and decides whether editing is
                         // allowed.
-                        View.LoadMensaje(tipom);
+                        View.LoadMensaje(mensaje);
 
                         Estado = EstadosRegistroES.MODIFICACION;
                         if (!View.Modificable)

@@ -49,8 +49,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.FarmaceuticaForma
             Boolean s = false;
             try
             {
-                CFG_CAT_FAR_FarmaceuticaForma xx;
-                List<CFG_CAT_FAR_FarmaceuticaForma> lxx;
+                CFG_CAT_FAR_FarmaceuticaForma forma;
+                List<CFG_CAT_FAR_FarmaceuticaForma> formas;
                 if (View.Codigo==null)
                 {
                     _Estado = EstadosRegistroES.INICIO;
@@ -61,19 +61,19 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.FarmaceuticaForma
                 {
                     // View.Codigo is known to be non-null at this point, so the cast to decimal
                     // cannot throw for a missing value.
-                    xx = dtguia.GetFarmaceuticaFormaByCodFormaFar((decimal)View.Codigo);
-                    if (xx != null)
+                    forma = dtguia.GetFarmaceuticaFormaByCodFormaFar((decimal)View.Codigo);
+                    if (forma != null)
                     {
-                        View.LoadFarmaceuticaForma(xx);
+                        View.LoadFarmaceuticaForma(forma);
                         _Estado = EstadosRegistroES.MODIFICACION;
-                        lxx = new List<CFG_CAT_FAR_FarmaceuticaForma>();
-                        lxx.Add(xx);
+                        formas = new List<CFG_CAT_FAR_FarmaceuticaForma>();
+                        formas.Add(forma);
                         // This picks the read-only or editable layout from the record's
                         // Modificable flag, which LoadFarmaceuticaForma has just placed in the
                         // view. Keep it after that call.
                         if (!View.Modificable) View.NoModificable();
                         else View.Modificacion();
-                        View.Load(lxx);
+                        View.Load(formas);
                         // The layout is chosen again from the Modificable flag after loading the
                         // grid, so a read-only record keeps the NoModificable layout.
                         if (!View.Modificable) View.NoModificable();

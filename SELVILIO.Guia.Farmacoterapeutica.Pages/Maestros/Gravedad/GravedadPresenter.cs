@@ -388,9 +388,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Gravedad
 
         public void Modificar()
         {
-            List<CFG_CAT_FAR_Gravedad> row_familia_far = new List<CFG_CAT_FAR_Gravedad>();
+            List<CFG_CAT_FAR_Gravedad> gravedades = new List<CFG_CAT_FAR_Gravedad>();
             // The looked-up row goes into a local list that is never used afterwards.
-            row_familia_far.Add(dtguia.GetGravedadByCodGravedad(View.Codigo.Value));
+            gravedades.Add(dtguia.GetGravedadByCodGravedad(View.Codigo.Value));
             //modificamos estado y hacemos modificacion
             _Estado = EstadosRegistroES.MODIFICACION;
             if (View.Modificable == false)

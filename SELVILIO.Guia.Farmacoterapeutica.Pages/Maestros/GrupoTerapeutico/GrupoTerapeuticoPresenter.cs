@@ -392,8 +392,6 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico
 
                     }
 
-                    List<CFG_CAT_FAR_GrupoTerapeutico> tramo = new List<CFG_CAT_FAR_GrupoTerapeutico>();
-
                     // The save path follows the current state; in INICIO nothing is written and
                     // false is returned.
                     switch (_Estado)

@@ -54,13 +54,13 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
                 {
                     // The view's code is nullable here; the cast is reached only after the null
                     // check above.
-                    CFG_CAT_FAR_IndicacionMin tramo = dtguia.GetIndicacionMinByIdIndicacione((decimal)View.Codigo);
-                    if (tramo != null)
+                    CFG_CAT_FAR_IndicacionMin indicacion = dtguia.GetIndicacionMinByIdIndicacione((decimal)View.Codigo);
+                    if (indicacion != null)
                     {
-                        View.LoadIndicacionMin(tramo);
+                        View.LoadIndicacionMin(indicacion);
                         _Estado = EstadosRegistroES.MODIFICACION;
-                        List<CFG_CAT_FAR_IndicacionMin> res2 = new List<CFG_CAT_FAR_IndicacionMin>();
-                        res2.Add(tramo);
+                        List<CFG_CAT_FAR_IndicacionMin> indicaciones = new List<CFG_CAT_FAR_IndicacionMin>();
+                        indicaciones.Add(indicacion);
                         // The mode is chosen here and again after loading the grid, both times
                         // from the record's modifiable flag.
                         if (!View.Modificable)
@@ -69,7 +69,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.IndicacionMin
                             View.Modificacion();
                         // Loading a single record selects it in the grid, which triggers
                         // GridSeleccionado and another load of the same record.
-                        View.Load(res2);
+                        View.Load(indicaciones);
                         if (!View.Modificable)
                             View.NoModificable();
                         else

@@ -65,8 +65,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
 
                         // The single match is wrapped in a one-element list so the grid shows only
                         // the laboratory found.
-                        List<CFG_CAT_FAR_Laboratorio> via = new List<CFG_CAT_FAR_Laboratorio>();
-                        via.Add(lab);
+                        List<CFG_CAT_FAR_Laboratorio> laboratorios = new List<CFG_CAT_FAR_Laboratorio>();
+                        laboratorios.Add(lab);
 
                         // The mode is applied again after View.Load, following the record's
                         // Modificable flag.
@@ -75,7 +75,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
                         else
                             View.Modificacion();
 
-                        View.Load(via);
+                        View.Load(laboratorios);
                         if (!View.Modificable)
                             View.NoModificable();
                         else
@@ -386,9 +386,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Laboratorio
         /// </summary>
         public void Modificar()
         {
-            List<CFG_CAT_FAR_Laboratorio> viaMod = new List<CFG_CAT_FAR_Laboratorio>();
+            List<CFG_CAT_FAR_Laboratorio> laboratoriosMod = new List<CFG_CAT_FAR_Laboratorio>();
             // Throws if View.Codigo has no value.
-            viaMod.Add(dtguia.GetLaboratorioByCodLaboratorio(View.Codigo.Value));
+            laboratoriosMod.Add(dtguia.GetLaboratorioByCodLaboratorio(View.Codigo.Value));
 
             _Estado = EstadosRegistroES.MODIFICACION;
 

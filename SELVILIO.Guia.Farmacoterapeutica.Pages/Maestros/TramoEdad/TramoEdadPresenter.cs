@@ -110,18 +110,18 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoEdad
             {
                 if (View.Descripcion != "")
                 {
-                    List<CFG_CAT_FAR_TramoEdad> listatierno = dtguia.GetTramoEdadByDescripcion(View.Descripcion);
+                    List<CFG_CAT_FAR_TramoEdad> tramos = dtguia.GetTramoEdadByDescripcion(View.Descripcion);
 
                     // Checks the count before reading the first element, so an empty result never
                     // reaches ElementAt(0).
-                    if (listatierno.Count != 0 && listatierno.ElementAt(0) != null)
+                    if (tramos.Count != 0 && tramos.ElementAt(0) != null)
                     {
                         _Estado = EstadosRegistroES.MODIFICACION;
                         // Unlike the code search, this always switches to edit mode without
                         // checking the editable flag, and the fields are not filled because
                         // several rows may match.
                         View.Modificacion();
-                        View.Load(listatierno);
+                        View.Load(tramos);
 
                         bOk = true;
                     }
@@ -331,8 +331,8 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoEdad
 
         public void Modificar()
         {
-            List<CFG_CAT_FAR_TramoEdad> listatierno = new List<CFG_CAT_FAR_TramoEdad>();
-            listatierno.Add(dtguia.GetTramoEdadByCod(View.Codigo));
+            List<CFG_CAT_FAR_TramoEdad> tramos = new List<CFG_CAT_FAR_TramoEdad>();
+            tramos.Add(dtguia.GetTramoEdadByCod(View.Codigo));
 
             _Estado = TramoEdadPresenter.EstadosRegistroES.MODIFICACION;
             if (!View.Modificable) View.NoModificable();else View.Modificacion();
