@@ -41,10 +41,10 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa {
             foreach (var pres in dc.CFG_CAT_FAR_PresentacionFarmaceutica.ToList()) {
                 var IdDescripcionPF = pres.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id;
                 pfDesc = dc.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion.FirstOrDefault(d => d.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Id == IdDescripcionPF);
-                // FirstOrDefault on products has no null check, so a presentation with no product
-                // row throws here rather than being skipped; the product description is read even
-                // for inactive products.
-                DescripcionPFEnProducto = dc.CFG_CAT_FAR_Producto.FirstOrDefault(c => c.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == pres.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo).CFG_CAT_FAR_Producto_Descripcion;
+                // A presentation with no product row gets an empty product description; the
+                // product description is read even for inactive products.
+                var prod = dc.CFG_CAT_FAR_Producto.FirstOrDefault(c => c.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo == pres.CFG_CAT_FAR_PresentacionFarmaceutica_Codigo);
+                DescripcionPFEnProducto = prod != null ? prod.CFG_CAT_FAR_Producto_Descripcion : string.Empty;
                 if (pfDesc != null && pfDesc.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_Activo) {
                     aux = new KeyValuePair<string, string>(pfDesc.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF, DescripcionPFEnProducto);
                     // Keys are presentation codes, which come from the primary key of the

@@ -121,6 +121,7 @@ namespace Business.Tests
             dt.InsertPresentacionFarmaceutica(Alta.Presentacion(dt, 9905, "FD sin productos"));
             Assert.Equal("", dt.GetPFByDescripcion("FD sin productos")[9905].Value);
             Assert.Equal("", dt.GetPFByCodigo(9905)[9905].Value);
+            Assert.Equal("", dt.GetPresentacionesFarmaceuticasConDescripcion()[9905].Value);
         }
     }
 }
