@@ -159,7 +159,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
         }
         private void cmbPrincipioActivo_KeyDown(object sender, KeyEventArgs e)
         {
-            __presente.Aceptar();
+            if (e.Key == Key.Return) ButtonAceptar_Click(null, null);
         }
         /// <summary>
         /// Return in these combis calls Aceptar.
@@ -535,12 +535,12 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
                 {
                     // Each row is trimmed in place, so the objects the caller passed in are
                     // changed too. The code round trip through a string leaves the number's value
-                    // unchanged. Any null description throws, the catch swallows it, and then the
-                    // grid keeps its previous contents.
+                    // unchanged. A product with no laboratory or presentation description keeps
+                    // the empty value.
                     pro.CFG_CAT_FAR_Producto_Codigo = Convert.ToDecimal(pro.CFG_CAT_FAR_Producto_Codigo.ToString().Trim());
                     pro.CFG_CAT_FAR_Producto_Descripcion = pro.CFG_CAT_FAR_Producto_Descripcion.Trim();
-                    pro.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF = pro.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF.Trim();
-                    pro.CFG_CAT_FAR_Laboratorio_Descripcion = pro.CFG_CAT_FAR_Laboratorio_Descripcion.Trim();
+                    pro.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF = pro.CFG_CAT_FAR_PresentacionFarmaceuticaDescripcion_DescripcionPF?.Trim();
+                    pro.CFG_CAT_FAR_Laboratorio_Descripcion = pro.CFG_CAT_FAR_Laboratorio_Descripcion?.Trim();
                     listaCorregida.Add(pro);
                 }
                 this.Cursor = Cursors.Wait;
@@ -560,9 +560,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Error en la carga de productos: " + ex.Message);
             }
             finally
             {
@@ -797,9 +797,9 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.Producto
         private void cmbMedicamento_SelectedValue_Changed(object sender, RoutedEventArgs e)
         {
 
-            // The handler casts SelectedItem without a null check. LoadProducto and
-            // DataGridProducto_SelectionChanged both set SelectedValue to values that may match no
-            // item.
+            // LoadProducto and DataGridProducto_SelectionChanged both set SelectedValue to values
+            // that may match no item; with no medicine the boxes keep what the product holds.
+            if (cmbMedicamento.SelectedItem == null) return;
             wpfTextBoxFamilia.Text = ((V_VistaMedicamentosLANRIRIA)cmbMedicamento.SelectedItem).familia;
             wpfTextBoxGrupo.Text = ((V_VistaMedicamentosLANRIRIA)cmbMedicamento.SelectedItem).grupo;
             wpfTextBoxSubgrupo.Text = ((V_VistaMedicamentosLANRIRIA)cmbMedicamento.SelectedItem).subgrupo;
