@@ -897,7 +897,7 @@ public bool Modificable
             if (TextBoxCantidad.Text != "")
             {
                 //Declaro la expresión regular
-                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"\d([\,]\d{1,3})?$");
+                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^\d+([\,]\d{1,3})?$");
 
                 //Si el texto no coincide con la expresion regular muestro la imagen de error.
 
@@ -922,7 +922,7 @@ public bool Modificable
             if (TextBoxCantidad2.Text != "")
             {
                 //Declaro la expresión regular
-                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"\d([\,]\d{1,3})?$");
+                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^\d+([\,]\d{1,3})?$");
 
                 //Si el texto no coincide con la expresion regular muestro la imagen de error.
 
