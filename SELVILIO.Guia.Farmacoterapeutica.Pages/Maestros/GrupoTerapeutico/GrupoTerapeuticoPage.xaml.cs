@@ -482,7 +482,7 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.GrupoTerapeutico{
         /// LoadGridInteracciones the source is a list of V_VistaInteraccionGrupoTerapeutico, so the
         /// cast gives null then; it matches only after LoadGridInteraccionesNuevoPrincipio.
         /// </summary>
-        public System.Collections.Generic.List<SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa.CFG_CAT_FAR_Interaccion> Interacciones { get { return (System.Collections.Generic.List< SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa.CFG_CAT_FAR_Interaccion >) this.DataGridInteracciones.ItemsSource; } }
+        public System.Collections.Generic.List<SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa.CFG_CAT_FAR_Interaccion> Interacciones { get { return this.DataGridInteracciones.ItemsSource as System.Collections.Generic.List< SELVILIO.Guia.Farmacoterapeutica.Business.RalnoZa.CFG_CAT_FAR_Interaccion >; } }
 
         /// <summary>
         /// True while the level text is not all digits, as set by TextBoxNivel_TextChanged.

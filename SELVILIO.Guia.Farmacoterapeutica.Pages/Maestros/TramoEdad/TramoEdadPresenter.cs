@@ -75,12 +75,11 @@ namespace SELVILIO.Guia.Farmacoterapeutica.Pages.Maestros.TramoEdad
                         List<CFG_CAT_FAR_TramoEdad > listConsulta = new List<CFG_CAT_FAR_TramoEdad>();
                         listConsulta.Add(laIni);
 
-                        // A range whose editable flag, as loaded in the view, is off opens in the
-                        // read-only mode; otherwise it opens in edit mode.
-                        if (!View.Modificable) View.NoModificable();else View.Modificacion();
-
                         View.Load(listConsulta);
                         View.LoadTramoCampos(laIni);
+                        // A range whose editable flag, as just loaded in the view, is off opens in
+                        // the read-only mode; otherwise it opens in edit mode.
+                        if (!View.Modificable) View.NoModificable();else View.Modificacion();
                     }
                     else
                     {
